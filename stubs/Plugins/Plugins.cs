@@ -1,0 +1,38 @@
+// Stand-ins for scene plug-ins: KGFMapIcon (a minimap icon), PlayMakerFSM (a state machine:
+// events are logged), hoMove (a waypoint mover, paused and resumed by message) and Curvy's
+// FollowSpline (with no spline data here, it moves its object forward at Speed).
+using UnityEngine;
+
+public class KGFMapIcon : MonoBehaviour
+{
+	public bool visible = true;
+	public void SetVisibility(bool v) { visible = v; }
+}
+
+public class PlayMakerFSM : MonoBehaviour
+{
+	public void SendEvent(string eventName) { Debug.Log(name + " FSM event: " + eventName); }
+}
+
+public class hoMove : MonoBehaviour
+{
+	public bool paused;
+	public void Pause() { paused = true; }
+	public void Resume() { paused = false; }
+}
+
+namespace FluffyUnderware.Curvy
+{
+	public class FollowSpline : MonoBehaviour
+	{
+		public class InitialValues { public float Position; }
+		public float Speed, Position;
+		public InitialValues Initial = new InitialValues();
+		public void Initialize() { Position = Initial.Position; }
+		void Update()
+		{
+			Position += Speed * Time.deltaTime;
+			transform.Translate(Vector3.forward * Speed * Time.deltaTime);
+		}
+	}
+}
