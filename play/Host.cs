@@ -173,11 +173,15 @@ namespace Play
 			foreach (GameObject g in EngineLoop.Objects.Where(x => x.activeInHierarchy))
 			{
 				UILabel l = g.GetComponent<UILabel>();
-				if (l != null && l.enabled && l.text != "") output.WriteLine("label " + g.name + ": " + l.text.Replace("\n", "\\n"));
+				if (l != null && l.enabled && l.text != "") output.WriteLine("label " + g.name + ": " + l.text.Replace("\r", "\\r").Replace("\n", "\\n"));
 				UISprite s = g.GetComponent<UISprite>();
 				if (s != null && s.enabled && s.spriteName != "") output.WriteLine("sprite " + g.name + ": " + s.spriteName);
+				UIProgressBar pb = g.GetComponent<UIProgressBar>();
+				if (pb != null) output.WriteLine((pb is UISlider ? "slider " : "bar ") + g.name + ": " + pb.value.ToString("0.###", CultureInfo.InvariantCulture));
+				UIToggle tg = g.GetComponent<UIToggle>();
+				if (tg != null) output.WriteLine("toggle " + g.name + ": " + (tg.value ? "on" : "off"));
 				SpriteRenderer r = g.GetComponent<SpriteRenderer>();
-				if (r != null && r.enabled && r.sprite != null) output.WriteLine("sprite " + g.name + ": " + r.sprite.name);
+				if (r != null && r.enabled && r.sprite != null) output.WriteLine("sprite " + g.name + ": " + r.sprite.name + Tint(r.color));
 				TextMesh t = g.GetComponent<TextMesh>();
 				if (t != null && t.text != "") output.WriteLine("text " + g.name + ": " + t.text.Replace("\n", "\\n"));
 				Animator an = g.GetComponent<Animator>();
@@ -192,7 +196,7 @@ namespace Play
 		{
 			GameObject g = Named(string.Join(" ", a));
 			if (g == null) { output.WriteLine("no object " + string.Join(" ", a)); return; }
-			output.WriteLine(g.name + (g.activeInHierarchy ? " active" : " inactive") + " position " + g.transform.position + " rotation " + g.transform.eulerAngles);
+			output.WriteLine(g.name + (g.activeInHierarchy ? " active" : " inactive") + " position " + g.transform.position + " rotation " + g.transform.eulerAngles + " scale " + g.transform.localScale);
 		}
 
 		[Command("prefs")] void Prefs(string[] a) { output.WriteLine(PlayerPrefs.Dump()); }
@@ -203,6 +207,13 @@ namespace Play
 		public static GameObject Named(string name)
 		{
 			return GameObject.Find(name) ?? EngineLoop.Objects.FirstOrDefault(g => g.name == name);
+		}
+
+		/// <summary>A sprite's colour as drawn (channels clamped to 0..1), when it is not plain white.</summary>
+		static string Tint(Color c)
+		{
+			Color d = new Color(Mathf.Clamp01(c.r), Mathf.Clamp01(c.g), Mathf.Clamp01(c.b), Mathf.Clamp01(c.a));
+			return d.r == 1f && d.g == 1f && d.b == 1f && d.a == 1f ? "" : " tinted " + d;
 		}
 
 		static float F(string s) { return float.Parse(s, CultureInfo.InvariantCulture); }

@@ -2040,6 +2040,11 @@ public class aero : MonoBehaviour {
 		}
 	}
 	
+	private void spawnPlane(){
+		GameObject instEnemy = (GameObject)Instantiate (enemies [UnityEngine.Random.Range (0, enemies.Length)]);
+		instEnemy.transform.parent = enemiesFile.transform;
+	}
+
 	public void toMainMenu()
 	{
 		Application.LoadLevel ("main menu");
@@ -2223,7 +2228,7 @@ public class aero : MonoBehaviour {
 		topLabels [2].GetComponent<UILabel> ().text = bombsCount.ToString ();
 		PlayerPrefs.SetInt ("rockets2", rocketCount);
 		PlayerPrefs.SetInt ("cannonBullets", canonBulletsCount);
-		PlayerPrefs.SetInt ("bombsCount", bombsCount);
+		PlayerPrefs.SetInt ("bombs4", bombsCount);
 	}
 	/// <summary>
 	/// Refills the current belts on both guns to 100 rounds. If a belt was already full and the gun

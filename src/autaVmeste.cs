@@ -302,7 +302,7 @@ public class autaVmeste : MonoBehaviour {
         audio.Play();
         // Destroying a friendly unit raises the progress bar and destroying an enemy lowers it,
         // based on the city's allegiance read in Start.
-        if (prislusnost == mesto.prislusnosti.pratele)
+        if (prislusnost == mesto.prislusnosti.ally)
         {
             aero.GetComponent<aero>().updateProgressBar(10);
         }

@@ -38,7 +38,7 @@ public class zakladnaV2 : MonoBehaviour
         if (parentObj.name == "pristav")
         {
             prislusnost2 = (parentObj.GetComponent<pristavKomplex>()).prislusnost;
-            if (prislusnost2 == pristavKomplex.prislusnosti.messechmit)
+            if (prislusnost2 == pristavKomplex.prislusnosti.enemy)
             {
                 //zavislost na obtiznosti
                 if (diff == 0)
@@ -152,7 +152,7 @@ public class zakladnaV2 : MonoBehaviour
             if (parentObj.name == "pristav")
             {
 
-                if (prislusnost2 == pristavKomplex.prislusnosti.messechmit)
+                if (prislusnost2 == pristavKomplex.prislusnosti.enemy)
                 {
                     // Destroying a messechmit-owned target adds 10, and any other owner costs 2.
                     aero.updateProgressBar(10);
@@ -241,7 +241,7 @@ public class zakladnaV2 : MonoBehaviour
         if (parentObj.name == "pristav")
         {
             prislusnost2 = (parentObj.GetComponent<pristavKomplex>()).prislusnost;
-            if (prislusnost2 == pristavKomplex.prislusnosti.messechmit)
+            if (prislusnost2 == pristavKomplex.prislusnosti.enemy)
             {
                 if (diff == 0)
                 {

@@ -36,6 +36,8 @@ public class UIToggle : MonoBehaviour
 {
 	public bool startsActive;
 	public bool value;
+	// The state placed in the scene (or set in an Awake before it) is its state from the start.
+	void Start() { value = startsActive; }
 }
 
 public class TweenAlpha : MonoBehaviour

@@ -1,6 +1,7 @@
 // Stand-ins for scene plug-ins: KGFMapIcon (a minimap icon), PlayMakerFSM (a state machine:
 // events are logged), hoMove (a waypoint mover, paused and resumed by message) and Curvy's
-// FollowSpline (with no spline data here, it moves its object forward at Speed).
+// FollowSpline (with no spline data here, it moves its object forward, along its local up as the
+// game's top-down sprites face, by Speed each frame).
 using UnityEngine;
 
 public class KGFMapIcon : MonoBehaviour
@@ -31,8 +32,9 @@ namespace FluffyUnderware.Curvy
 		public void Initialize() { Position = Initial.Position; }
 		void Update()
 		{
-			Position += Speed * Time.deltaTime;
-			transform.Translate(Vector3.forward * Speed * Time.deltaTime);
+			if (Time.deltaTime <= 0f) return;
+			Position += Speed;
+			transform.Translate(Vector3.up * Speed);
 		}
 	}
 }

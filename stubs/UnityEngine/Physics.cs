@@ -160,7 +160,8 @@ namespace UnityEngine
 		static bool Overlap2D(Bounds a, Bounds b) { return a.min.x <= b.max.x && a.max.x >= b.min.x && a.min.y <= b.max.y && a.max.y >= b.min.y; }
 		static void Raise<T>(HashSet<Tuple<T, T>> before, HashSet<Tuple<T, T>> now, string enter, string stay, string exit, Func<T, bool> live) where T : Component
 		{
-			foreach (Tuple<T, T> p in now) Send(p, before.Contains(p) ? stay : enter, live);
+			// A pair whose collider an earlier message of this pass switched off gets no enter/stay.
+			foreach (Tuple<T, T> p in now) if (live(p.Item1) && live(p.Item2)) Send(p, before.Contains(p) ? stay : enter, live);
 			foreach (Tuple<T, T> p in before) if (!now.Contains(p)) Send(p, exit, live);
 		}
 		static void Send<T>(Tuple<T, T> p, string message, Func<T, bool> live) where T : Component

@@ -57,7 +57,7 @@ public static class uScriptDebug
 		}
 		else
 		{
-			Debug.LogError(type + ": " + message);
+			Debug.LogError(type == Type.Error ? message : type + ": " + message);
 		}
 	}
 }
