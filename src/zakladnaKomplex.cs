@@ -28,7 +28,15 @@ public class zakladnaKomplex : MonoBehaviour
 		aeroo = GameObject.FindGameObjectWithTag("cameraPivot").GetComponent<aero>();
 		counter = objekty.Length;
 		textovka.text = "100%";
-		textovka.gameObject.SetActive(prislusnost == prislusnosti.spitfire);
+		bool nepritel = prislusnost == prislusnosti.messechmit;
+		textovka.gameObject.SetActive(!nepritel);
+		if(flag != null)
+			flag.GetComponent<Animator>().Play(nepritel ? "vlajkaNepritel" : "vlajkaSpojenci");
+		if(mapIkona[0] != null)
+		{
+			mapIkona[0].GetComponent<KGFMapIcon>().SetVisibility(nepritel);
+			mapIkona[1].GetComponent<KGFMapIcon>().SetVisibility(!nepritel);
+		}
 	}
 
 	public void changeCounter()

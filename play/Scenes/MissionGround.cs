@@ -52,6 +52,7 @@ namespace Play
 		static GameObject GCoin()
 		{
 			GameObject c = GBox("money", Vector3.zero, null, 0.4f, 0.4f);
+			c.GetComponent<BoxCollider>().size = new Vector3(0.4f, 0.4f, 4f); // dropped at z 1.6, reached by the plane at z 0
 			c.AddComponent<AudioSource>().clip = Clip("coin");
 			c.AddComponent<item>().audioKlipy = new[] { Clip("ammo"), Clip("gas"), Clip("toolbox") };
 			Obj("castka", c).AddComponent<TextMesh>();
@@ -144,7 +145,7 @@ namespace Play
 			GameObject kolona = Inactive(Obj("Konvoj kolona", c0, konvoj));
 			kolona.AddComponent<AudioSource>();
 			colony kc = kolona.AddComponent<colony>();
-			string[] auta = { "truck", "german_truck", "german_horch", "pruzkumnik", "marder" };
+			string[] auta = { "truck", "german_horch", "marder", "panzer1" };
 			kc.auta = Many(auta.Length, i => Inactive(GCar(auta[i], c0, GEast, kolona, coin).gameObject));
 			Fill(kc);
 			ks.skupiny = new[] { kolona };
@@ -174,7 +175,7 @@ namespace Play
 			posadka.textovka = nepratelske.textovka.gameObject;
 			posadka.mapIkona = nepratelske.mapIkona;
 			posadka.konvoje = new[] { kolona };
-			string[] zaparkovana = { "truck", "german_horch", "panzer" };
+			string[] zaparkovana = { "german_truck", "pruzkumnik" };
 			GameObject[] jednotky = Many(zaparkovana.Length, i => GParked(zaparkovana[i], e0 + new Vector3(-1.5f + i, -2.2f, 0f), posadkaObj, posadka, nepratelske, coin).gameObject);
 			GameObject gun = Obj("artilerie", e0 + new Vector3(1.5f, -2.2f, 0f), posadkaObj);
 			gun.AddComponent<SpriteRenderer>().sprite = Sprite("artilerie");

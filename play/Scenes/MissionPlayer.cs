@@ -132,7 +132,8 @@ namespace Play
 			GameObject bombSprite = Obj("bombSprite", letadlo);
 			bombSprite.AddComponent<SpriteRenderer>().sprite = Sprite("bomba");
 			GameObject bomb = Inactive(Obj("bomb"));
-			GameObject bomba = Trigger("bomba", Vector3.zero, new Vector3(0.3f, 0.3f, 1f), bomb, "bomb");
+			// "bomba2" until its first landing, when aero.playDefault renames it "bomba".
+			GameObject bomba = Trigger("bomba2", Vector3.zero, new Vector3(0.3f, 0.3f, 1f), bomb, "bomb");
 			bomba.AddComponent<Animator>();
 			a.throwBomb = new[] { bomb, bomba, Obj("bombBay", letadlo), bombSprite };
 			GameObject massBomb = Inactive(Obj("massBombs"));

@@ -1,8 +1,8 @@
 // The level's win tracker on "levelObjects": missionSuccess and levelDiffContent with the waves of
 // each difficulty (inactive wave objects whose IntervalSender sends its inactive groups).
-// flyEnemies* count one plane a group. The builders that run after this one get the same
-// components (Add is get-or-add) and add their bases (enemyBases), scripted events (the *Event
-// arrays) and the planes of the groups.
+// flyEnemies* ask for one plane down per group of these waves. The builders that run after this
+// one get the same components (Add is get-or-add) and add their bases (enemyBases), scripted
+// events (the *Event arrays), more waves, and the planes of the groups.
 using UnityEngine;
 
 namespace Play

@@ -223,10 +223,10 @@ namespace UnityEngine
 			return original is GameObject ? (Object)root : map[original];
 		}
 
-		static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
+		static void CopyFields(object from, object to, Dictionary<Object, Object> map)
 		{
 			bool engineType = from.GetType().Assembly == typeof(Object).Assembly;
-			for (Type t = from.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+			for (Type t = from.GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component) && t != typeof(object); t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				{
 					if (!engineType && !f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
@@ -251,6 +251,8 @@ namespace UnityEngine
 						continue;
 					}
 					if (engineType) f.SetValue(to, v);
+					// A [Serializable] class (e.g. a graph's ExposedVariables) is copied as Unity does.
+					else if (v.GetType().IsSerializable && !(v is Delegate)) { object copy = Activator.CreateInstance(v.GetType()); CopyFields(v, copy, map); f.SetValue(to, copy); }
 				}
 		}
 		static Object Remap(Object o, Dictionary<Object, Object> map) { Object c; return map.TryGetValue(o, out c) ? c : o; }

@@ -141,10 +141,11 @@ namespace UnityEngine
 		internal static void TriggerPass()
 		{
 			List<Collider> all = Colliders().ToList();
+			Bounds[] box = all.Select(c => c.bounds).ToArray();
 			HashSet<Tuple<Collider, Collider>> now = new HashSet<Tuple<Collider, Collider>>();
 			for (int i = 0; i < all.Count; i++)
 				for (int j = i + 1; j < all.Count; j++)
-					if ((all[i].isTrigger || all[j].isTrigger) && all[i].gameObject != all[j].gameObject && all[i].bounds.Intersects(all[j].bounds))
+					if ((all[i].isTrigger || all[j].isTrigger) && all[i].gameObject != all[j].gameObject && box[i].Intersects(box[j]))
 						now.Add(Tuple.Create(all[i], all[j]));
 			Raise(inside, now, "OnTriggerEnter", "OnTriggerStay", "OnTriggerExit", Live);
 			inside = now;

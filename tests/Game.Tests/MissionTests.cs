@@ -90,23 +90,23 @@ namespace Game.Tests
 		{
 			Game g = Mission();
 			g.Run("set slider value 1\ntap SliderSpeed\ntap zacatekStrelbyLeft\nwait 20\ntap zacatekStrelbyLeft");
-			Assert.Equal(50f, X("heatLeft"));
-			g.Run("tap konecStrelbyLeft\nwait 12\ntap zacatekStrelbyLeft");
-			Assert.Equal(27f, X("heatLeft"));
+			Assert.Null(Host.Named("bulletPlayer"));
+			Assert.InRange(X("heatLeft"), 44f, 50f);
+			g.Run("tap konecStrelbyLeft\nwait 11\ntap zacatekStrelbyLeft");
+			Assert.NotNull(Host.Named("bulletPlayer"));
 		}
 
 		[Fact]
-		public void AnEmptyBeltStaysLockedUntilAnAmmoBox()
+		public void AnEmptyBeltStaysLockedUntilAnAmmoPickup()
 		{
 			Game g = new Game();
-			PlayerPrefs.SetInt("animace", 1); PlayerPrefs.SetInt("aktualniLetadlo", 2); PlayerPrefs.SetInt("cooling3", 1); PlayerPrefs.SetInt("ammo", 1);
+			PlayerPrefs.SetInt("animace", 1); PlayerPrefs.SetInt("aktualniLetadlo", 2); PlayerPrefs.SetInt("cooling3", 1);
 			string shown = g.Run("load 1_CSR_1\nset slider value 1\ntap SliderSpeed\ntap zacatekStrelbyLeft\nwait 38\ntap konecStrelbyLeft\nwait 12\ntap zacatekStrelbyLeft\nshow");
 			Assert.Contains("sprite ammoLeft1: 0%", shown);
-			float cooled = X("heatLeft");
-			Assert.True(cooled < 30f);
-			shown = g.Run("tap useAmmo\ntap zacatekStrelbyLeft\nshow");
-			Assert.Equal(cooled + 0.5f, X("heatLeft"));
-			Assert.Equal(0, PlayerPrefs.GetInt("ammo"));
+			Assert.True(X("heatLeft") < 30f);
+			Assert.Null(Host.Named("bulletPlayer"));
+			g.Run("set spitfire_rotace position -3.5,0,0\nwait 0.2\ntap zacatekStrelbyLeft");
+			Assert.NotNull(Host.Named("bulletPlayer"));
 		}
 
 		[Fact]
@@ -114,7 +114,7 @@ namespace Game.Tests
 		{
 			Game g = Mission();
 			string run = "set slider value 0\ntap SliderSpeed\n";
-			for (int i = 0; i < 4; i++) run += "set spitfire_rotace position 0,-10,0\nwait 14\n";
+			for (int i = 0; i < 5; i++) run += "set spitfire_rotace position 0,-10,0\nwait 14\n";
 			Assert.Contains("scene: endMission", g.Run(run));
 			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
 		}

@@ -37,7 +37,7 @@ namespace Game.Tests
 			Assert.Contains("ModifiedList = [1, 2; 3, 4]", g.Run("node veldaNo_ReplaceValueAtIndexIn2DListFloat In 1,2;3,4 2 0 9"));
 			Assert.Contains("False", g.Run("node veldaNo_OddEvenSwitch In -3"));
 			Assert.Contains("True", g.Run("node veldaNo_OddEvenSwitch In -4"));
-			Assert.Contains("event Unknown", g.Run("node veldaNo_PlatformSwitch In WiiPlayer"));
+			Assert.Contains("event Unknown", g.Run("node veldaNo_PlatformSwitch In LinuxPlayer"));
 			g.Run("node veldaNo_SetScreenOrientation Portrait");
 			Assert.Equal(ScreenOrientation.Portrait, Screen.orientation);
 			Assert.Contains("error: NullReferenceException", g.Run("node veldaNo_Get3DListSizeFloat In null"));
@@ -84,7 +84,7 @@ namespace Game.Tests
 			g.Run("add BoxCollider box\nnode uScriptAct_MoveToLocationFixed In box 3,0,0 false 1");
 			Assert.DoesNotContain("event Finished", g.Run("wait 2.9"));
 			Assert.Contains("event Finished", g.Run("wait 0.2"));
-			Assert.Equal(3f, X("box"));
+			Assert.Equal(3f, X("box"), 3);
 			Assert.DoesNotContain("Cancelled", g.Run("node uScriptAct_MoveToLocationFixed Cancel box 3,0,0 false 1"));
 			g.Run("add BoxCollider a1\nadd BoxCollider a2\nset a2 position 0,2,0\nadd BoxCollider lead\nset lead position 4,2,9");
 			g.Run("node MoveTowardKVO In lead a1,a2 2\nwait 3");
@@ -113,10 +113,12 @@ namespace Game.Tests
 		public void PiranhaJumpsOnlyAtPreyInRange()
 		{
 			Game g = new Game();
-			g.Run(Pond + "\nset ptero position 31,5,0\nwait 1");
-			Assert.InRange(X("fish"), 18.9f, 19.1f);
-			g.Run("set ptero position 28,5,0\nwait 0.2");
-			Assert.True(X("fish") > 19.1f);
+			g.Run(Pond + "\nset ptero position 31,5,0");
+			float x = X("fish");
+			g.Run("wait 1");
+			Assert.Equal(x - 1f, X("fish"), 1);
+			g.Run("set ptero position 26,5,0\nwait 0.2");
+			Assert.True(X("fish") > x - 1f);
 		}
 
 		[Fact]

@@ -16,45 +16,44 @@ namespace Game.Tests
 			return g;
 		}
 
-		// Until enemy planes exist, "tap lessTheCountFly levelObjects" is a plane shot down.
+		// Until enemy planes exist, "tap lessTheCountFly levelObjects" is a plane shot down, and
+		// "tap lessTheCount levelObjects" the enemy town captured. On easy the waves end at 90 s.
+		const string Plane = "tap lessTheCountFly levelObjects", Town = "tap lessTheCount levelObjects";
+
 		[Fact]
 		public void AWonMissionPaysUnlocksAndShowsTheScreen()
 		{
-			Game g = Ended(0, 1);
+			Game g = Ended(0, 0);
 			PlayerPrefs.SetInt("money", 50);
-			PlayerPrefs.SetInt("CoinsPerLevel", 250);
-			PlayerPrefs.SetInt("fighter", 10);
-			PlayerPrefs.SetInt("FighterPerLevel", 4);
-			g.Run("load 1_CSR_1\ntap lessTheCountFly levelObjects\ntap lessTheCountFly levelObjects\ntap lessTheCountFly levelObjects\nwait 20");
-			Assert.True(Host.Named("skupina_medium0_0").activeSelf);
-			Assert.False(Host.Named("skupina_medium0_1").activeSelf);
+			g.Run("load 1_CSR_1\n" + Town + "\n" + Plane + "\nwait 20");
+			Assert.True(Host.Named("skupina_easy0_0").activeSelf);
+			Assert.False(Host.Named("skupina_easy0_1").activeSelf);
 			g.Run("wait 10");
-			Assert.True(Host.Named("skupina_medium0_1").activeSelf);
-			Assert.DoesNotContain("scene: endMission", g.Run("wait 39\ntap lessTheCountFly levelObjects\nwait 2"));
-			string shown = g.Run("wait 2\nshow");
+			Assert.True(Host.Named("skupina_easy0_1").activeSelf);
+			g.Run("wait 62");
+			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
+			string shown = g.Run(Plane + "\nwait 3\nshow");
 			Assert.Contains("label uspech: úspěch mise", shown);
-			Assert.Contains("label odmena: 300", shown);
-			Assert.Contains("label celkem: 550", shown);
-			Assert.Contains("analytics: gameOver FighterPerLevel=4", shown);
+			Assert.Contains("label odmena: 100", shown);
+			Assert.Contains("missionresult=1", shown);
 			Assert.Contains("ad shown: Unity Ads", shown);
-			Assert.Equal(350, PlayerPrefs.GetInt("money"));
-			Assert.Equal(1, PlayerPrefs.GetInt("cechy"));
+			Assert.Equal(150, PlayerPrefs.GetInt("money"));
+			Assert.Equal(0, PlayerPrefs.GetInt("cechy"));
 			Assert.Equal(3, PlayerPrefs.GetInt("madarsko"));
 			Assert.Equal(2, PlayerPrefs.GetInt("kampan_postup"));
-			Assert.Equal(14, PlayerPrefs.GetInt("fighter"));
 			Assert.Contains("scene: 1_CSR_1", g.Run("tap restart"));
 			Assert.Contains("scene: main menu", g.Run("load endMission\ntap ok"));
 		}
 
-		[Fact]
-		public void NoWinBeforeTheWavesAreOverOrEveryPlaneIsDown()
+		[Theory]
+		[InlineData(Town)]
+		[InlineData("wait 4")]
+		public void TheMissionIsNotWonWhileOneConditionIsMissing(string last)
 		{
 			Game g = Ended(0, 0);
-			Assert.DoesNotContain("scene: endMission", g.Run("load 1_CSR_1\ntap lessTheCountFly levelObjects\nwait 45"));
+			g.Run("load 1_CSR_1\n" + (last == Town ? "" : Town + "\n") + Plane + "\n" + Plane + "\nwait 85" + (last == Town ? "\nwait 4" : "") + "\nwait 3");
 			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
-			g.Run("load 1_CSR_1\ntap lessTheCountFly levelObjects\ntap lessTheCountFly levelObjects\nwait 38");
-			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
-			Assert.Contains("scene: endMission", g.Run("wait 5"));
+			Assert.Contains("scene: endMission", g.Run(last + "\nwait 4"));
 			Assert.Equal(1, PlayerPrefs.GetInt("missionresult"));
 		}
 
@@ -65,9 +64,13 @@ namespace Game.Tests
 		public void TheRewardAndMedalFollowTheDifficulty(int diff, int reward)
 		{
 			Game g = Ended(1, diff);
-			g.Run("load endMission");
+			PlayerPrefs.SetInt("CoinsPerLevel", 250);
+			PlayerPrefs.SetInt("FighterPerLevel", 4);
+			PlayerPrefs.SetInt("fighter", 10);
+			Assert.Contains("label celkem: " + (250 + reward), g.Run("load endMission\nshow"));
 			Assert.Equal(reward, PlayerPrefs.GetInt("money"));
 			Assert.Equal(diff, PlayerPrefs.GetInt("cechy"));
+			Assert.Equal(14, PlayerPrefs.GetInt("fighter"));
 		}
 
 		[Fact]

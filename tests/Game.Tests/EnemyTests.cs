@@ -1,0 +1,144 @@
+using System.Linq;
+using Play;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	[Collection("game")]
+	public class EnemyTests
+	{
+		/// <summary>A plane of the level at once: its wave group switched on, as the wave does later.</summary>
+		static GameObject Group(Game g, string skupina)
+		{
+			GameObject s = Host.Named(skupina);
+			s.SetActive(true);
+			g.Run("wait 0.1");
+			return s;
+		}
+
+		/// <summary>A shot of the player's that reaches the plane.</summary>
+		static void Hit(Game g, GameObject plane, string name, string tag = null)
+		{
+			GameObject b = new GameObject(name);
+			if (tag != null) b.tag = tag;
+			b.AddComponent<BoxCollider>().isTrigger = true;
+			b.transform.position = plane.transform.position;
+			g.Run("wait 0.1");
+		}
+
+		[Fact]
+		public void FighterAttacksThePlaneAndIsShotDown()
+		{
+			Game g = new Game();
+			PlayerPrefs.SetInt("rockets2", 2);
+			g.Run("load 1_CSR_1\nwait 37");
+			Assert.True(Host.Named("healthNeedle").transform.localEulerAngles.z > 180f);
+			Assert.True(Host.Named("stihac").transform.position.magnitude < 1f);
+			string shown = g.Run("tap skill2\nwait 2\nshow");
+			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
+			Assert.Contains("label xp: 10", shown);
+			Assert.False(Host.Named("stihac").transform.FindChild("enemy1").gameObject.activeSelf);
+		}
+
+		[Fact]
+		public void DamageGoesByWeaponDifficultyAndUpgrades()
+		{
+			Game g = new Game();
+			PlayerPrefs.SetInt("diff", 1);
+			PlayerPrefs.SetInt("aktualniLetadlo", 1);
+			PlayerPrefs.SetInt("sharpenbullets2", 1);
+			PlayerPrefs.SetInt("machineguns2", 1);
+			g.Run("load 1_CSR_1");
+			enemy e = Group(g, "skupina_medium0_0").GetComponentInChildren<enemy>();
+			Hit(g, e.gameObject, "bulletPlayer");
+			Assert.Equal((1.2f + 2f) * 1.5f, e.hitCounter, 3);
+			Hit(g, e.gameObject, "bulletPlayer", "canonStrela");
+			Assert.Equal(4.8f + 5f, e.hitCounter, 3);
+			Assert.False(e.childNew[1].activeSelf);
+			Hit(g, e.gameObject, "bulletPlayer");
+			Hit(g, e.gameObject, "bulletPlayer");
+			Assert.True(e.childNew[1].activeSelf && !e.childNew[2].activeSelf);
+			Hit(g, e.gameObject, "raketa");
+			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
+			g.Run("wait 2");
+			Assert.False(e.gameObject.activeSelf);
+		}
+
+		[Fact]
+		public void AKillIsCountedOnce()
+		{
+			Game g = new Game();
+			g.Run("load 1_CSR_1");
+			enemy e = Group(g, "skupina_easy0_0").GetComponentInChildren<enemy>();
+			for (int i = 0; i < 8; i++) Hit(g, e.gameObject, "bulletPlayer");
+			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
+			Assert.Equal(10, PlayerPrefs.GetInt("XPPerLevel"));
+			Transform coin = Scenes.ItemsFile.GetComponentsInChildren<item>().Select(c => c.transform).Single(c => c.FindChild("castka") != null);
+			Assert.Equal(15, coin.GetComponent<item>().hodnota);
+		}
+
+		[Theory]
+		[InlineData(0, 1)]
+		[InlineData(1, 2)]
+		[InlineData(2, 3)]
+		public void ASpawnPointAddsPlanesByDifficultyOnce(int diff, int planes)
+		{
+			Game g = new Game();
+			PlayerPrefs.SetInt("diff", diff);
+			g.Run("load 1_CSR_1");
+			Transform plane = Host.Named("spitfire_rotace").transform;
+			plane.position = new Vector3(0f, 10.8f, 0f);
+			g.Run("wait 0.2");
+			plane.position = Vector3.zero;
+			g.Run("wait 0.2");
+			plane.position = new Vector3(0f, 10.8f, 0f);
+			g.Run("wait 0.2");
+			Assert.Equal(planes, EngineLoop.Objects.Count(o => o.name == "stihac(Clone)"));
+		}
+
+		[Fact]
+		public void BomberPatrolsBetweenItsPointsAndFiresInRange()
+		{
+			Game g = new Game();
+			g.Run("load 1_CSR_1");
+			Transform bomber = Group(g, "skupina_easy0_1").transform.FindChild("bombarder_hlidka");
+			float west = 0f, east = -10f;
+			for (int i = 0; i < 40; i++)
+			{
+				g.Run("wait 1");
+				west = Mathf.Min(west, bomber.position.x);
+				if (west < -2.5f) east = Mathf.Max(east, bomber.position.x);
+			}
+			Assert.True(west < -2.5f && east > 2f);
+			Assert.Equal(0, Host.Named("EnemyBullets").transform.childCount);
+			Host.Named("spitfire_rotace").transform.position = bomber.position + new Vector3(0f, -1f, 0f);
+			g.Run("wait 0.5");
+			Assert.True(Host.Named("EnemyBullets").transform.childCount > 0);
+		}
+
+		[Fact]
+		public void Ai03ChasesInRangeBreaksOffAndComesBack()
+		{
+			Game g = new Game();
+			PlayerPrefs.SetInt("diff", 1);
+			g.Run("load 1_CSR_1");
+			GameObject c = Group(g, "skupina_medium1_0").transform.FindChild("enemy1").gameObject;
+			Enemy_ai03 ai = c.GetComponent<Enemy_ai03_Component>().ExposedVariables;
+			Vector3 start = c.transform.position;
+			g.Run("wait 2");
+			Assert.Equal(start, c.transform.position);
+			Assert.False(c.GetComponent<hoMove>().paused);
+			Host.Named("spitfire_rotace").transform.position = start + new Vector3(0f, -4f, 0f);
+			Assert.True(Distances(g, ai, 7).Min() < 1f);
+			Assert.True(c.GetComponent<hoMove>().paused);
+			Assert.True(Distances(g, ai, 5).Max() > 3f);
+			Assert.True(Distances(g, ai, 6).Last() < 2f);
+		}
+
+		static float[] Distances(Game g, Enemy_ai03 ai, int seconds)
+		{
+			return Enumerable.Range(0, seconds * 2).Select(i => { g.Run("wait 0.5"); return ai.Player_distance; }).ToArray();
+		}
+	}
+}
