@@ -43,7 +43,7 @@ namespace Play
 		public string SceneName { get { return Application.loadedLevelName; } }
 
 		/// <summary>Loads the first scene, as the device starts the game.</summary>
-		public void Start() { if (Load("main menu")) Frames(1); }
+		public void Start() { if (Load("main menu")) Frames(1); PlayerPrefs.Save(); }
 
 		public void Run(TextReader input)
 		{
@@ -62,6 +62,7 @@ namespace Play
 			if (!commands.TryGetValue(words[0], out m)) { output.WriteLine("unknown command: " + words[0]); return; }
 			try { m.Invoke(m.IsStatic ? null : this, new object[] { words.Skip(1).ToArray() }); }
 			catch (TargetInvocationException e) { output.WriteLine("error: " + e.InnerException.Message); }
+			PlayerPrefs.Save();
 		}
 
 		/// <summary>Destroys the current scene and builds the named one, as Application.LoadLevel does.</summary>

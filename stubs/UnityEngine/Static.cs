@@ -84,9 +84,11 @@ namespace UnityEngine
 	}
 
 	// Saved in a file between runs: the path comes from PLAYERPREFS, else playerprefs.txt here.
+	// Changes are written by Save, which the host calls after each command, as Unity saves on quit.
 	public static partial class PlayerPrefs
 	{
 		static SortedDictionary<string, object> values;
+		static bool dirty;
 		public static string FilePath { get { return Environment.GetEnvironmentVariable("PLAYERPREFS") ?? "playerprefs.txt"; } }
 		static SortedDictionary<string, object> Values
 		{
@@ -106,9 +108,11 @@ namespace UnityEngine
 			}
 		}
 		/// <summary>Forgets the loaded values, so the next read comes from the file (the host's restart).</summary>
-		public static void Reload() { values = null; }
+		public static void Reload() { values = null; dirty = false; }
 		public static void Save()
 		{
+			if (!dirty) return;
+			dirty = false;
 			File.WriteAllLines(FilePath, Values.Select(kv => kv.Key + "\t" + TypeName(kv.Value) + "\t" + Text(kv.Value).Replace("\\", "\\\\").Replace("\n", "\\n")));
 		}
 		static string TypeName(object v) { return v is int ? "int" : v is float ? "float" : "string"; }
@@ -122,12 +126,12 @@ namespace UnityEngine
 		public static float GetFloat(string key, float def) { object v; return Values.TryGetValue(key, out v) && v is float ? (float)v : def; }
 		public static string GetString(string key) { return GetString(key, ""); }
 		public static string GetString(string key, string def) { object v; return Values.TryGetValue(key, out v) && v is string ? (string)v : def; }
-		public static void SetInt(string key, int value) { Values[key] = value; Save(); }
-		public static void SetFloat(string key, float value) { Values[key] = value; Save(); }
-		public static void SetString(string key, string value) { Values[key] = value ?? ""; Save(); }
+		public static void SetInt(string key, int value) { Values[key] = value; dirty = true; }
+		public static void SetFloat(string key, float value) { Values[key] = value; dirty = true; }
+		public static void SetString(string key, string value) { Values[key] = value ?? ""; dirty = true; }
 		public static bool HasKey(string key) { return Values.ContainsKey(key); }
-		public static void DeleteKey(string key) { Values.Remove(key); Save(); }
-		public static void DeleteAll() { Values.Clear(); Save(); }
+		public static void DeleteKey(string key) { Values.Remove(key); dirty = true; }
+		public static void DeleteAll() { Values.Clear(); dirty = true; }
 	}
 
 	public static partial class Debug

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using Play;
 using UnityEngine;
@@ -15,6 +16,12 @@ namespace Game.Tests
 			s.SetActive(true);
 			g.Run("wait 0.1");
 			return s;
+		}
+
+		static string At(string name)
+		{
+			Vector3 p = Host.Named(name).transform.position;
+			return string.Format(CultureInfo.InvariantCulture, "set spitfire_rotace position {0},{1},0", p.x, p.y);
 		}
 
 		/// <summary>A shot of the player's that reaches the plane.</summary>
@@ -87,13 +94,7 @@ namespace Game.Tests
 			Game g = new Game();
 			PlayerPrefs.SetInt("diff", diff);
 			g.Run("load 1_CSR_1");
-			Transform plane = Host.Named("spitfire_rotace").transform;
-			plane.position = new Vector3(0f, 10.8f, 0f);
-			g.Run("wait 0.2");
-			plane.position = Vector3.zero;
-			g.Run("wait 0.2");
-			plane.position = new Vector3(0f, 10.8f, 0f);
-			g.Run("wait 0.2");
+			g.Run("set spitfire_rotace position 0,10.8,0\nwait 0.2\nset spitfire_rotace position 0,0,0\nwait 0.2\nset spitfire_rotace position 0,10.8,0\nwait 0.2");
 			Assert.Equal(planes, EngineLoop.Objects.Count(o => o.name == "stihac(Clone)"));
 		}
 
@@ -112,8 +113,7 @@ namespace Game.Tests
 			}
 			Assert.True(west < -2.5f && east > 2f);
 			Assert.Equal(0, Host.Named("EnemyBullets").transform.childCount);
-			Host.Named("spitfire_rotace").transform.position = bomber.position + new Vector3(0f, -1f, 0f);
-			g.Run("wait 0.5");
+			g.Run(string.Format(CultureInfo.InvariantCulture, "set spitfire_rotace position {0},{1},0\nwait 0.5", bomber.position.x, bomber.position.y - 1f));
 			Assert.True(Host.Named("EnemyBullets").transform.childCount > 0);
 		}
 
@@ -129,7 +129,7 @@ namespace Game.Tests
 			g.Run("wait 2");
 			Assert.Equal(start, c.transform.position);
 			Assert.False(c.GetComponent<hoMove>().paused);
-			Host.Named("spitfire_rotace").transform.position = start + new Vector3(0f, -4f, 0f);
+			g.Run("set spitfire_rotace position -3,6,0");
 			Assert.True(Distances(g, ai, 7).Min() < 1f);
 			Assert.True(c.GetComponent<hoMove>().paused);
 			Assert.True(Distances(g, ai, 5).Max() > 3f);
@@ -139,6 +139,30 @@ namespace Game.Tests
 		static float[] Distances(Game g, Enemy_ai03 ai, int seconds)
 		{
 			return Enumerable.Range(0, seconds * 2).Select(i => { g.Run("wait 0.5"); return ai.Player_distance; }).ToArray();
+		}
+
+		[Fact]
+		public void AWholeMissionIsWonFromTheBriefing()
+		{
+			Game g = new Game();
+			PlayerPrefs.SetInt("bombs4", 20);
+			PlayerPrefs.SetInt("rockets2", 2);
+			PlayerPrefs.SetInt("playerLevel", 9);
+			g.Run("tap play\ntap startMission\ntap startMission\nwait 5");
+			Assert.Equal("1_CSR_1", g.Host.SceneName);
+			foreach (string target in new[] { "german_truck", "pruzkumnik", "artilerie" }) g.Run(At(target) + "\ntap skill1\nwait 6");
+			Assert.Equal(1, PlayerPrefs.GetInt("CapturePerLevel"));
+			g.Run("wait 20");
+			g.Run(At("stihac") + "\ntap skill2\nwait 10");
+			g.Run(At("bombarder") + "\ntap skill2\nwait 1");
+			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
+			Assert.Equal(1, PlayerPrefs.GetInt("BomberPerLevel"));
+			Assert.Equal("1_CSR_1", g.Host.SceneName);
+			string shown = g.Run("wait 40\nshow");
+			Assert.Contains("scene: endMission", shown);
+			Assert.Contains("label uspech: úspěch mise", shown);
+			Assert.Equal(1, PlayerPrefs.GetInt("missionresult"));
+			Assert.Equal(2, PlayerPrefs.GetInt("kampan_postup"));
 		}
 	}
 }
