@@ -17,11 +17,8 @@ public class translate2d : uScriptLogic
 		}
 	}
 
-	private GameObject parentGameObject;
-
 	public override void SetParent(GameObject g)
 	{
-		parentGameObject = g;
 	}
 
 	public void Awake()

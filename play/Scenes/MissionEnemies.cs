@@ -1,7 +1,8 @@
-// The enemy planes of a level, one in each wave group of the win tracker (levelDiffContent), in
-// turn: an attacking fighter (Enemy_ai_utok), a patrolling bomber (Enemy_ai01_bombarder and
-// bombarder_strelba), a chasing fighter on Enemy_ai03 and one on Enemy_ai02; and spawn points
-// that add fighters when the plane flies into one (spawnEnemy on the plane).
+// The enemy planes of a level, one in each plane group of the win tracker's waves
+// (levelDiffContent), in turn: an attacking fighter (Enemy_ai_utok), a patrolling bomber
+// (Enemy_ai01_bombarder and bombarder_strelba), a chasing fighter on Enemy_ai03 and one on
+// Enemy_ai02; and a spawn point that adds fighters when the plane flies into it (spawnEnemy on
+// the plane).
 // Map (world units): the planes are north of the player's start, y 8 ... 13, x -4 ... 4 (the
 // bomber patrols between x -4 and 4), between the two towns; the spawn point "0 spawnpoint" on the
 // plane's way north at (0, 11), its planes appear at (-4 ... 4, 14).
@@ -30,14 +31,15 @@ namespace Play
 			Obj("castka", coin).AddComponent<TextMesh>();
 			Parts parts = new Parts { bullet = Template(shot), coin = Template(coin), krater = a.krater, exploze = a.exploze[0], spitfire = spitfire };
 
-			// One plane a wave group, in the order of the waves and their groups.
+			// One plane a wave group that waits for its planes (an empty one; other waves, such as
+			// a tank column, hold their own units), in the order of the waves and their groups.
 			levelDiffContent obsah = LevelObjects.GetComponent<levelDiffContent>();
 			foreach (GameObject[] vlny in new[] { obsah.easy, obsah.medium, obsah.hard })
 			{
 				int n = 0;
 				foreach (GameObject vlna in vlny)
 					foreach (GameObject skupina in vlna.GetComponent<IntervalSender>().skupiny)
-						Letadlo(n++, skupina, parts);
+						if (skupina.transform.childCount == 0) Letadlo(n++, skupina, parts);
 			}
 
 			// Spawn points: flying into one adds 1, 2 or 3 fighters by difficulty, once.

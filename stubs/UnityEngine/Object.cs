@@ -124,6 +124,8 @@ namespace UnityEngine
 		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
+			// As in Unity, an inactive object gets no messages.
+			if (!activeInHierarchy) return;
 			bool received = false;
 			foreach (Component c in components.ToArray())
 				if (c is MonoBehaviour && EngineLoop.Call(c, methodName, value)) received = true;

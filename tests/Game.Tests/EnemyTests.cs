@@ -158,7 +158,7 @@ namespace Game.Tests
 			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
 			Assert.Equal(1, PlayerPrefs.GetInt("BomberPerLevel"));
 			Assert.Equal("1_CSR_1", g.Host.SceneName);
-			string shown = g.Run("wait 40\nshow");
+			string shown = g.Run("wait 50\nshow");
 			Assert.Contains("scene: endMission", shown);
 			Assert.Contains("label uspech: úspěch mise", shown);
 			Assert.Equal(1, PlayerPrefs.GetInt("missionresult"));
