@@ -92,10 +92,10 @@ public class uScript_Update : uScriptEvent
 }
 
 /// <summary>
-/// Trigger events of this object's 3D collider. TimesToTrigger limits the enter events
-/// (0 = no limit).
+/// Trigger events of this object's collider, shared by the 3D and 2D kinds. TimesToTrigger
+/// limits the enter events (0 = no limit).
 /// </summary>
-public class uScript_Triggers : uScriptEvent
+public class uScript_TriggerEvents : uScriptEvent
 {
 	public delegate void uScriptEventHandler(object sender, TriggerEventArgs args);
 
@@ -116,7 +116,7 @@ public class uScript_Triggers : uScriptEvent
 	public event uScriptEventHandler OnExitTrigger;
 	public event uScriptEventHandler WhileInsideTrigger;
 
-	void OnTriggerEnter(Collider other)
+	protected void Entered(GameObject other)
 	{
 		if (TimesToTrigger > 0 && m_TimesTriggered >= TimesToTrigger)
 		{
@@ -125,79 +125,45 @@ public class uScript_Triggers : uScriptEvent
 		m_TimesTriggered++;
 		if (OnEnterTrigger != null)
 		{
-			OnEnterTrigger(this, new TriggerEventArgs(other.gameObject));
+			OnEnterTrigger(this, new TriggerEventArgs(other));
 		}
 	}
 
-	void OnTriggerExit(Collider other)
+	protected void Exited(GameObject other)
 	{
 		if (OnExitTrigger != null)
 		{
-			OnExitTrigger(this, new TriggerEventArgs(other.gameObject));
+			OnExitTrigger(this, new TriggerEventArgs(other));
 		}
 	}
 
-	void OnTriggerStay(Collider other)
+	protected void Inside(GameObject other)
 	{
 		if (WhileInsideTrigger != null)
 		{
-			WhileInsideTrigger(this, new TriggerEventArgs(other.gameObject));
+			WhileInsideTrigger(this, new TriggerEventArgs(other));
 		}
 	}
 }
 
 /// <summary>
-/// The same as uScript_Triggers for this object's 2D collider.
+/// Trigger events of this object's 3D collider.
 /// </summary>
-public class uScript_Triggers2D : uScriptEvent
+public class uScript_Triggers : uScript_TriggerEvents
 {
-	public delegate void uScriptEventHandler(object sender, TriggerEventArgs args);
+	void OnTriggerEnter(Collider other) { Entered(other.gameObject); }
+	void OnTriggerExit(Collider other) { Exited(other.gameObject); }
+	void OnTriggerStay(Collider other) { Inside(other.gameObject); }
+}
 
-	public class TriggerEventArgs : EventArgs
-	{
-		public GameObject GameObject { get; private set; }
-
-		public TriggerEventArgs(GameObject gameObject)
-		{
-			GameObject = gameObject;
-		}
-	}
-
-	public int TimesToTrigger = 0;
-	private int m_TimesTriggered = 0;
-
-	public event uScriptEventHandler OnEnterTrigger;
-	public event uScriptEventHandler OnExitTrigger;
-	public event uScriptEventHandler WhileInsideTrigger;
-
-	void OnTriggerEnter2D(Collider2D other)
-	{
-		if (TimesToTrigger > 0 && m_TimesTriggered >= TimesToTrigger)
-		{
-			return;
-		}
-		m_TimesTriggered++;
-		if (OnEnterTrigger != null)
-		{
-			OnEnterTrigger(this, new TriggerEventArgs(other.gameObject));
-		}
-	}
-
-	void OnTriggerExit2D(Collider2D other)
-	{
-		if (OnExitTrigger != null)
-		{
-			OnExitTrigger(this, new TriggerEventArgs(other.gameObject));
-		}
-	}
-
-	void OnTriggerStay2D(Collider2D other)
-	{
-		if (WhileInsideTrigger != null)
-		{
-			WhileInsideTrigger(this, new TriggerEventArgs(other.gameObject));
-		}
-	}
+/// <summary>
+/// Trigger events of this object's 2D collider.
+/// </summary>
+public class uScript_Triggers2D : uScript_TriggerEvents
+{
+	void OnTriggerEnter2D(Collider2D other) { Entered(other.gameObject); }
+	void OnTriggerExit2D(Collider2D other) { Exited(other.gameObject); }
+	void OnTriggerStay2D(Collider2D other) { Inside(other.gameObject); }
 }
 
 /// <summary>
