@@ -1,6 +1,6 @@
 // Stand-in for Unity's player loop: the scene's objects, the messages called by name (Awake,
 // OnEnable, Start, FixedUpdate, Update, LateUpdate, OnDisable, OnDestroy), Invoke timers,
-// coroutines, deferred Destroy, Instantiate's copy and the trigger pass. The host steps it.
+// deferred Destroy, Instantiate's copy and the trigger pass. The host steps it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -14,7 +14,6 @@ namespace UnityEngine
 		internal class Invocation { public MonoBehaviour target; public string method; public float due, repeat; }
 		internal static List<GameObject> objects = new List<GameObject>();
 		internal static List<Invocation> invokes = new List<Invocation>();
-		internal static List<Coroutine> coroutines = new List<Coroutine>();
 		static List<KeyValuePair<Object, float>> destroyQueue = new List<KeyValuePair<Object, float>>();
 		static HashSet<Component> awoken = new HashSet<Component>();
 		static Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
@@ -46,7 +45,7 @@ namespace UnityEngine
 		public static void Clear()
 		{
 			foreach (GameObject g in objects.ToArray()) if (g.transform.parentField == null) DestroyNow(g);
-			objects.Clear(); invokes.Clear(); coroutines.Clear(); destroyQueue.Clear(); awoken.Clear();
+			objects.Clear(); invokes.Clear(); destroyQueue.Clear(); awoken.Clear();
 			Time.timeSinceLevelLoad = 0f;
 		}
 
@@ -68,12 +67,9 @@ namespace UnityEngine
 			MethodInfo m = (arg != null ? Find(c.GetType(), name, 1) : null) ?? Find(c.GetType(), name, 0) ?? Find(c.GetType(), name, 1);
 			if (m == null) return false;
 			object[] args = m.GetParameters().Length == 0 ? null : new object[] { arg };
-			object result;
-			try { result = m.Invoke(c, args); }
-			catch (TargetInvocationException e) { Debug.LogException(e.InnerException); return true; }
-			catch (ArgumentException) { Debug.LogError("Failed to call function " + name + " of class " + c.GetType().Name); return true; }
-			IEnumerator routine = result as IEnumerator;
-			if (routine != null && c is MonoBehaviour) StartCoroutine((MonoBehaviour)c, routine);
+			try { m.Invoke(c, args); }
+			catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }
+			catch (ArgumentException) { Debug.LogError("Failed to call function " + name + " of class " + c.GetType().Name); }
 			return true;
 		}
 
@@ -90,20 +86,6 @@ namespace UnityEngine
 		internal static void AddInvoke(MonoBehaviour target, string method, float time, float repeat)
 		{
 			invokes.Add(new Invocation { target = target, method = method, due = Time.time + time, repeat = repeat });
-		}
-
-		internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
-		{
-			Coroutine c = new Coroutine { owner = owner, routine = routine };
-			if (Step(c)) coroutines.Add(c);
-			return c;
-		}
-		static bool Step(Coroutine c)
-		{
-			if (!c.routine.MoveNext()) return false;
-			WaitForSeconds w = c.routine.Current as WaitForSeconds;
-			c.waitUntil = w == null ? 0f : Time.time + w.seconds;
-			return true;
 		}
 
 		internal static void ScheduleDestroy(Object o, float t) { destroyQueue.Add(new KeyValuePair<Object, float>(o, Time.time + t)); }
@@ -136,7 +118,6 @@ namespace UnityEngine
 			if (awoken.Contains(c)) Call(c, "OnDestroy");
 			c.destroyed = true;
 			invokes.RemoveAll(i => i.target == (object)c);
-			coroutines.RemoveAll(k => k.owner == (object)c);
 		}
 
 		static IEnumerable<MonoBehaviour> Running()
@@ -155,7 +136,6 @@ namespace UnityEngine
 		/// <summary>One frame of dt seconds of real time (scaled by Time.timeScale).</summary>
 		public static void Frame(float dt)
 		{
-			Time.unscaledDeltaTime = dt;
 			Time.deltaTime = dt * Time.timeScale;
 			Time.time += Time.deltaTime;
 			Time.timeSinceLevelLoad += Time.deltaTime;
@@ -176,8 +156,6 @@ namespace UnityEngine
 				if (!i.target.destroyed && !Call(i.target, i.method))
 					Debug.LogError("Trying to Invoke method: " + i.target.GetType().Name + "." + i.method + " couldn't be called.");
 			}
-			foreach (Coroutine c in coroutines.ToArray())
-				if (c.waitUntil <= Time.time && coroutines.Contains(c) && !Step(c)) coroutines.Remove(c);
 			foreach (MonoBehaviour m in Running()) if (m.started) Call(m, "LateUpdate");
 			if (AfterFrame != null) AfterFrame();
 			foreach (KeyValuePair<Object, float> d in destroyQueue.ToArray())

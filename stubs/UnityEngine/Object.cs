@@ -15,7 +15,6 @@ namespace UnityEngine
 		internal bool destroyed;
 		string objectName;
 		public virtual string name { get { return objectName; } set { objectName = value; } }
-		public int GetInstanceID() { return id; }
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 		public override bool Equals(object o) { return ReferenceEquals(this, o) || (o == null && destroyed); }
 		public override int GetHashCode() { return id; }
@@ -32,18 +31,9 @@ namespace UnityEngine
 		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { return EngineLoop.Clone(original, position, rotation); }
 		public static void Destroy(Object obj) { Destroy(obj, 0f); }
 		public static void Destroy(Object obj, float t) { if (!IsNull(obj)) EngineLoop.ScheduleDestroy(obj, t); }
-		public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) EngineLoop.DestroyNow(obj); }
-		public static void DontDestroyOnLoad(Object obj) { }
-		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-		public static Object FindObjectOfType(Type t) { return FindObjectsOfType(t).FirstOrDefault(); }
-		public static Object[] FindObjectsOfType(Type t)
-		{
-			return EngineLoop.objects.Where(g => g.activeInHierarchy).SelectMany(g => g.components).Where(c => t.IsInstanceOfType(c)).ToArray<Object>();
-		}
 	}
 
 	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
-	public enum PrimitiveType { Sphere, Capsule, Cylinder, Cube, Plane, Quad }
 
 	public partial class GameObject : Object
 	{
@@ -132,10 +122,6 @@ namespace UnityEngine
 			if (!received && options == SendMessageOptions.RequireReceiver)
 				Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
-		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			foreach (Transform t in transform.SelfAndDescendants().ToList()) t.gameObjectField.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-		}
 
 		public static GameObject Find(string name)
 		{
@@ -162,8 +148,6 @@ namespace UnityEngine
 		public Camera camera { get { return GetComponent<Camera>(); } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
 		public Collider collider { get { return GetComponent<Collider>(); } }
-		public Animation animation { get { return GetComponent<Animation>(); } }
-		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
 	}
 
 	public partial class Component : Object
@@ -185,14 +169,11 @@ namespace UnityEngine
 		public void SendMessage(string methodName, object value) { gameObjectField.SendMessage(methodName, value); }
 		public void SendMessage(string methodName, object value, SendMessageOptions options) { gameObjectField.SendMessage(methodName, value, options); }
 		public void SendMessage(string methodName, SendMessageOptions options) { gameObjectField.SendMessage(methodName, options); }
-		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { gameObjectField.BroadcastMessage(methodName, value, options); }
 		public Renderer renderer { get { return gameObjectField.renderer; } }
 		public AudioSource audio { get { return gameObjectField.audio; } }
 		public Camera camera { get { return gameObjectField.camera; } }
 		public Rigidbody rigidbody { get { return gameObjectField.rigidbody; } }
 		public Collider collider { get { return gameObjectField.collider; } }
-		public Animation animation { get { return gameObjectField.animation; } }
-		public ParticleSystem particleSystem { get { return gameObjectField.particleSystem; } }
 	}
 
 	public partial class Behaviour : Component
@@ -209,7 +190,6 @@ namespace UnityEngine
 				if (value) EngineLoop.Activate(this); else EngineLoop.Deactivate(this);
 			}
 		}
-		public bool isActiveAndEnabled { get { return enabledField && gameObjectField.activeInHierarchy; } }
 	}
 
 	public partial class MonoBehaviour : Behaviour
@@ -221,23 +201,7 @@ namespace UnityEngine
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { EngineLoop.AddInvoke(this, methodName, time, repeatRate); }
 		public void CancelInvoke() { EngineLoop.invokes.RemoveAll(i => i.target == this); }
 		public void CancelInvoke(string methodName) { EngineLoop.invokes.RemoveAll(i => i.target == this && i.method == methodName); }
-		public bool IsInvoking(string methodName) { return EngineLoop.invokes.Any(i => i.target == this && i.method == methodName); }
-		public bool IsInvoking() { return EngineLoop.invokes.Any(i => i.target == this); }
-		public Coroutine StartCoroutine(IEnumerator routine) { return EngineLoop.StartCoroutine(this, routine); }
-		public Coroutine StartCoroutine(string methodName) { return StartCoroutine((IEnumerator)EngineLoop.Find(GetType(), methodName, 0).Invoke(this, null)); }
-		public void StopAllCoroutines() { EngineLoop.coroutines.RemoveAll(c => c.owner == this); }
 	}
 
 	public partial class YieldInstruction { }
-	public partial class Coroutine : YieldInstruction
-	{
-		internal MonoBehaviour owner;
-		internal IEnumerator routine;
-		internal float waitUntil;
-	}
-	public partial class WaitForSeconds : YieldInstruction
-	{
-		internal float seconds;
-		public WaitForSeconds(float seconds) { this.seconds = seconds; }
-	}
 }

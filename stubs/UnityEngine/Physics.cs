@@ -12,7 +12,6 @@ namespace UnityEngine
 		internal bool enabledField = true;
 		public bool enabled { get { return enabledField; } set { enabledField = value; } }
 		public bool isTrigger;
-		public Rigidbody attachedRigidbody { get { return GetComponent<Rigidbody>(); } }
 		protected virtual Vector3 LocalSize { get { return Vector3.one; } }
 		protected virtual Vector3 LocalCenter { get { return Vector3.zero; } }
 		public Bounds bounds
@@ -38,13 +37,6 @@ namespace UnityEngine
 		protected override Vector3 LocalSize { get { return size; } }
 		protected override Vector3 LocalCenter { get { return center; } }
 	}
-	public partial class SphereCollider : Collider
-	{
-		public float radius = 0.5f;
-		public Vector3 center;
-		protected override Vector3 LocalSize { get { return Vector3.one * radius * 2f; } }
-		protected override Vector3 LocalCenter { get { return center; } }
-	}
 	public partial class CapsuleCollider : Collider
 	{
 		public float radius = 0.5f, height = 2f;
@@ -53,12 +45,11 @@ namespace UnityEngine
 		protected override Vector3 LocalSize { get { Vector3 s = Vector3.one * radius * 2f; s[direction] = Math.Max(height, radius * 2f); return s; } }
 		protected override Vector3 LocalCenter { get { return center; } }
 	}
-	public partial class MeshCollider : Collider { }
 
 	public partial class Collider2D : Behaviour
 	{
 		public bool isTrigger;
-		protected virtual Vector2 LocalSize { get { return Vector2.one; } }
+		protected virtual Vector2 LocalSize { get { return new Vector2(1f, 1f); } }
 		protected virtual Vector2 LocalOffset { get { return Vector2.zero; } }
 		public Bounds bounds
 		{
@@ -72,15 +63,8 @@ namespace UnityEngine
 	}
 	public partial class BoxCollider2D : Collider2D
 	{
-		public Vector2 size = Vector2.one, offset;
+		public Vector2 size = new Vector2(1f, 1f), offset;
 		protected override Vector2 LocalSize { get { return size; } }
-		protected override Vector2 LocalOffset { get { return offset; } }
-	}
-	public partial class CircleCollider2D : Collider2D
-	{
-		public float radius = 0.5f;
-		public Vector2 offset;
-		protected override Vector2 LocalSize { get { return Vector2.one * radius * 2f; } }
 		protected override Vector2 LocalOffset { get { return offset; } }
 	}
 	// The polygon's points, local; the trigger pass and Raycast use their bounding box.
@@ -93,16 +77,7 @@ namespace UnityEngine
 
 	public partial class Rigidbody : Component
 	{
-		public Vector3 velocity, angularVelocity;
 		public bool isKinematic, useGravity = true;
-		public float mass = 1f, drag;
-		public void AddForce(Vector3 f) { velocity += f / mass; }
-	}
-	public partial class Rigidbody2D : Component
-	{
-		public Vector2 velocity;
-		public bool isKinematic;
-		public float gravityScale = 1f;
 	}
 
 	public partial struct RaycastHit

@@ -11,9 +11,8 @@ namespace UnityEngine
 {
 	public static partial class Time
 	{
-		public static float time, deltaTime, unscaledDeltaTime, timeSinceLevelLoad;
+		public static float time, deltaTime, timeSinceLevelLoad;
 		public static float timeScale = 1f;
-		public static float fixedDeltaTime = 0.02f;
 		public static int frameCount;
 	}
 
@@ -34,18 +33,9 @@ namespace UnityEngine
 			mouseLast = mouse; mouse = (bool[])mouseNext.Clone();
 		}
 		public static bool GetKey(KeyCode k) { return held.Contains(k); }
-		public static bool GetKeyDown(KeyCode k) { return held.Contains(k) && !heldLast.Contains(k); }
-		public static bool GetKeyUp(KeyCode k) { return !held.Contains(k) && heldLast.Contains(k); }
-		public static bool GetMouseButton(int b) { return mouse[b]; }
 		public static bool GetMouseButtonDown(int b) { return mouse[b] && !mouseLast[b]; }
 		public static bool GetMouseButtonUp(int b) { return !mouse[b] && mouseLast[b]; }
 		public static bool GetButton(string name) { return name == "Fire1" ? mouse[0] : false; }
-		public static float GetAxis(string name)
-		{
-			if (name == "Horizontal") return (GetKey(KeyCode.D) || GetKey(KeyCode.RightArrow) ? 1f : 0f) - (GetKey(KeyCode.A) || GetKey(KeyCode.LeftArrow) ? 1f : 0f);
-			if (name == "Vertical") return (GetKey(KeyCode.W) || GetKey(KeyCode.UpArrow) ? 1f : 0f) - (GetKey(KeyCode.S) || GetKey(KeyCode.DownArrow) ? 1f : 0f);
-			return 0f;
-		}
 	}
 
 	public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation, Landscape = LandscapeLeft }
@@ -72,9 +62,6 @@ namespace UnityEngine
 		public static string pendingLevel;
 		// Unity loads the new level at the end of the frame; the host does it between frames.
 		public static void LoadLevel(string name) { pendingLevel = name; }
-		public static void LoadLevel(int index) { pendingLevel = index.ToString(); }
-		public static void Quit() { Debug.Log("Application.Quit"); }
-		public static void OpenURL(string url) { Debug.Log("OpenURL " + url); }
 	}
 
 	public partial class AudioListener : Behaviour
@@ -144,18 +131,11 @@ namespace UnityEngine
 		public static void LogError(object message) { Output("Error: " + message); }
 		public static void LogException(Exception e) { Output("Exception: " + e); }
 		public static void Break() { Output("Debug.Break"); }
-		public static void DrawLine(Vector3 a, Vector3 b) { }
-		public static void DrawLine(Vector3 a, Vector3 b, Color c) { }
-		public static void DrawRay(Vector3 a, Vector3 d) { }
-		public static void DrawRay(Vector3 a, Vector3 d, Color c) { }
 	}
 
 	[AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
 	[AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
 	[AttributeUsage(AttributeTargets.Class)] public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)] public class RequireComponent : Attribute { public RequireComponent(Type t) { } }
-	[AttributeUsage(AttributeTargets.Class)] public class ExecuteInEditMode : Attribute { }
 	[AttributeUsage(AttributeTargets.Field)] public class TooltipAttribute : Attribute { public TooltipAttribute(string t) { } }
-	[AttributeUsage(AttributeTargets.Field)] public class RangeAttribute : Attribute { public RangeAttribute(float min, float max) { } }
 	[AttributeUsage(AttributeTargets.Field)] public class HeaderAttribute : Attribute { public HeaderAttribute(string h) { } }
 }
