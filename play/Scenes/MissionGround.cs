@@ -2,7 +2,8 @@
 // town that a tank column shells, a convoy sent when the plane flies through its trigger and a
 // line that lets only a few of its vehicles through, an enemy harbour with 12 targets and a
 // cruiser, an enemy base. The enemy town is one of the win tracker's bases; the harbour and the
-// base are voluntary (dobrovolny). The tank column's sender is a wave of every difficulty.
+// base are voluntary (dobrovolny). The tank column's sender is a wave of every difficulty, the
+// convoy trigger the scripted event of every difficulty.
 // Map (world units; the plane starts at the origin flying +y, the storm area is x, y -15 ... 15):
 // enemy town (-8, 9), allied town (8, 9) with the tank column coming from the north (y 14.5),
 // convoy trigger (0, 6), convoy from (-5, -13.5) east to the line at x 0, harbour (8, -9) with its
@@ -154,6 +155,9 @@ namespace Play
 			ak.konvoj = konvoj;
 			ak.level = LevelObjects;
 			ak.ikona = GIcon("konvoj trigger ikona", ak.gameObject).GetComponent<KGFMapIcon>();
+			obsah.easyEvent = Append(obsah.easyEvent, ak.gameObject);
+			obsah.mediumEvent = Append(obsah.mediumEvent, ak.gameObject);
+			obsah.hardEvent = Append(obsah.hardEvent, ak.gameObject);
 			propustnostT linka = GBox("propustnost", new Vector3(0f, -13.5f, 0f), null, 0.4f, 2f).AddComponent<propustnostT>();
 			linka.textovka = GText("propustnost label", new Vector3(0f, -12f, 0f), linka.gameObject);
 

@@ -150,6 +150,7 @@ namespace Game.Tests
 			PlayerPrefs.SetInt("playerLevel", 9);
 			g.Run("tap play\ntap startMission\ntap startMission\nwait 5");
 			Assert.Equal("1_CSR_1", g.Host.SceneName);
+			g.Run(At("konvoj trigger") + "\nwait 0.1");
 			foreach (string target in new[] { "german_truck", "pruzkumnik", "artilerie" }) g.Run(At(target) + "\ntap skill1\nwait 6");
 			Assert.Equal(1, PlayerPrefs.GetInt("CapturePerLevel"));
 			g.Run("wait 20");

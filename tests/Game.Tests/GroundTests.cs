@@ -141,5 +141,41 @@ namespace Game.Tests
 			Assert.Equal("spitfire", Host.Named("mess 1").GetComponent<SpriteRenderer>().sprite.name);
 			Assert.Contains("animation zakladna vlajka: vlajkaSpojenci", g.Run("show"));
 		}
+			/// <summary>The artillery's hitbox (altirerieZasah, life 30): a bomb or a rocket destroys it at
+		/// once; a cannon shell takes 10 and, being named "bulletPlayer" too, a bullet's damage on top
+		/// (12: two leave it standing); a bullet takes the sharpen-bullets factor (1, tier 3 on planes
+		/// 2-3 1.5) times the machine-gun factor (3 flashes 2, 1 flash 1). A gun burst is a press and a
+		/// release 0.5 s apart: the first fires one bullet, each later one two (press, next shot).</summary>
+		[Theory]
+		[InlineData("", "bomb", 1)]
+		[InlineData("", "rocket", 1)]
+		[InlineData("", "shell", 3)]
+		[InlineData("", "burst", 8)]                                  // 1 x 2: 15 bullets
+		[InlineData("sharpenbullets3 aktualniLetadlo=2", "burst", 6)] // 1.5 x 2: 10 bullets
+		[InlineData("sharpenbullets3 machineguns1", "burst", 16)]     // plane 0: 1 x 1, 30 bullets
+		public void ArtilleryTakesTheDamageOfItsWeaponAndUpgrades(string upgrades, string weapon, int hits)
+		{
+			Game g = new Game();
+			PlayerPrefs.SetInt("bombs4", 20);
+			PlayerPrefs.SetInt("rockets2", 20);
+			PlayerPrefs.SetInt("cannonBullets", 20);
+			foreach (string key in upgrades.Split(' ', System.StringSplitOptions.RemoveEmptyEntries))
+			{
+				string[] kv = key.Split('=');
+				PlayerPrefs.SetInt(kv[0], kv.Length > 1 ? int.Parse(kv[1]) : 1);
+			}
+			g.Run("load 1_CSR_1");
+			// The hitbox spans x -6.7 ... -6.3, y 6.6 ... 7; the left gun's bullet leaves 0.3 left of
+			// the plane, the cannon's shell 0.3 ahead, the rocket and the bomb at the plane.
+			string fire = weapon == "bomb" ? "set spitfire_rotace position -6.5,6.8,0\ntap skill1\nwait 6"
+				: weapon == "rocket" ? "set spitfire_rotace position -6.5,6.8,0\ntap skill2\nwait 3"
+				: weapon == "shell" ? "set spitfire_rotace position -6.5,6.5,0\ntap skill8\ntap skill8Konec\nwait 1"
+				: "set spitfire_rotace position -6.2,6.6,0\ntap zacatekStrelbyLeft\ntap konecStrelbyLeft\nwait 0.5";
+			for (int i = 1; i < hits; i++) g.Run(fire);
+			Assert.Equal(0, PlayerPrefs.GetInt("CarPerLevel"));
+			g.Run(fire);
+			Assert.Equal(1, PlayerPrefs.GetInt("CarPerLevel"));
+			Assert.False(Host.Named("artilerie").GetComponent<SpriteRenderer>().enabled);
+		}
 	}
 }

@@ -18,14 +18,16 @@ namespace Game.Tests
 
 		// Until enemy planes exist, "tap lessTheCountFly levelObjects" is a plane shot down, and
 		// "tap lessTheCount levelObjects" the enemy town captured. On easy the waves end at 90 s.
-		const string Plane = "tap lessTheCountFly levelObjects", Town = "tap lessTheCount levelObjects";
+		// Flying through the convoy trigger reports the level's event; it counts 31 s later.
+		const string Plane = "tap lessTheCountFly levelObjects", Town = "tap lessTheCount levelObjects",
+			Convoy = "set spitfire_rotace position 0,6,0";
 
 		[Fact]
 		public void AWonMissionPaysUnlocksAndShowsTheScreen()
 		{
 			Game g = Ended(0, 0);
 			PlayerPrefs.SetInt("money", 50);
-			g.Run("load 1_CSR_1\n" + Town + "\n" + Plane + "\nwait 20");
+			g.Run("load 1_CSR_1\n" + Convoy + "\n" + Town + "\n" + Plane + "\nwait 20");
 			Assert.True(Host.Named("skupina_easy0_0").activeSelf);
 			Assert.False(Host.Named("skupina_easy0_1").activeSelf);
 			g.Run("wait 10");
@@ -47,11 +49,12 @@ namespace Game.Tests
 
 		[Theory]
 		[InlineData(Town)]
+		[InlineData(Convoy + "\nwait 31")]
 		[InlineData("wait 4")]
 		public void TheMissionIsNotWonWhileOneConditionIsMissing(string last)
 		{
 			Game g = Ended(0, 0);
-			g.Run("load 1_CSR_1\n" + (last == Town ? "" : Town + "\n") + Plane + "\n" + Plane + "\nwait 85" + (last == Town ? "\nwait 4" : "") + "\nwait 3");
+			g.Run("load 1_CSR_1\n" + (last.StartsWith(Convoy) ? "" : Convoy + "\n") + (last == Town ? "" : Town + "\n") + Plane + "\n" + Plane + "\nwait 85" + (last == "wait 4" ? "" : "\nwait 4") + "\nwait 3");
 			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
 			Assert.Contains("scene: endMission", g.Run(last + "\nwait 4"));
 			Assert.Equal(1, PlayerPrefs.GetInt("missionresult"));
