@@ -16,13 +16,15 @@ namespace Play
 		{
 			Obj("Main Camera", null, "MainCamera").AddComponent<Camera>();
 			missionStats s = Obj("missionStats").AddComponent<missionStats>();
-			s.labely = Many(popiskyKonceMise.Length, i => Label("popisek" + i, s.gameObject, popiskyKonceMise[i]).gameObject);
+			// The first caption, "Mission Failed", belongs to the failure banner.
+			GameObject neuspech = Inactive(LabelObj("neuspech", s.gameObject));
+			s.labely = Many(popiskyKonceMise.Length, i => Label("popisek" + i, i == 0 ? neuspech : s.gameObject, popiskyKonceMise[i]).gameObject);
 			string[] hodnoty = { "odmena", "stihacu", "bombarderu", "kriznicku", "pozic", "konvoju", "tanku", "penizeZBitvy", "zkusenosti", "celkem" };
 			s.labely2 = new UILabel[hodnoty.Length];
 			for (int i = 0; i < hodnoty.Length; i++) s.labely2[i] = Label(hodnoty[i], s.gameObject);
 			GameObject uspech = Inactive(LabelObj("uspech", s.gameObject));
 			Obj("medaile", uspech).AddComponent<UISprite>().spriteName = "medal";
-			s.result = new[] { uspech, Inactive(LabelObj("neuspech", s.gameObject)) };
+			s.result = new[] { uspech, neuspech };
 			s.reklamy = new[] { Obj("UnityAds").AddComponent<UnityAdsPlay>().gameObject, Obj("Applovin").AddComponent<Applovin_example>().gameObject,
 				Obj("ChartBoost").AddComponent<ChartBoostC>().gameObject };
 		}

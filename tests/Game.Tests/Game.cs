@@ -17,7 +17,7 @@ namespace Game.Tests
 		readonly StringWriter output = new StringWriter();
 		public readonly Host Host;
 
-		/// <summary>A new run on its own empty save; savedPrefs are commands run first (e.g. to set keys).</summary>
+		/// <summary>A new run on its own empty save; start loads the main menu, as the device does.</summary>
 		public Game(bool start = true)
 		{
 			string prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
