@@ -38,6 +38,8 @@ namespace Play
 			Time.time = 0f; Time.timeScale = 1f; Time.frameCount = 0;
 			AudioListener.volume = 1f; AudioListener.pause = false;
 			Screen.orientation = ScreenOrientation.LandscapeLeft;
+			// The game runs as in Unity's editor, where the arrow and A/D keys steer (no tilt here).
+			Application.platform = RuntimePlatform.WindowsEditor;
 		}
 
 		public string SceneName { get { return Application.loadedLevelName; } }

@@ -38,6 +38,16 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void TheKeysSteer()
+		{
+			Game g = Mission();
+			g.Run("hold D 1");
+			Assert.Equal(310f, Z("spitfire_rotace"), 0);
+			g.Run("hold A 2");
+			Assert.Equal(50f, Z("spitfire_rotace"), 0);
+		}
+
+		[Fact]
 		public void LandingOpensTheShopAndTakeOffResumes()
 		{
 			Game g = Mission();
