@@ -46,6 +46,8 @@ namespace Play
 			spawnEnemy spawn = Plane.AddComponent<spawnEnemy>();
 			spawn.spawnPoints = Many(3, i => Obj("spawnPoint" + i, new Vector3(-4f + 4f * i, 14f, 0f)));
 			spawn.letadlo = Template(Stihac(null, Vector3.zero, parts));
+			// The same fighter is what aero.anotherWave sends.
+			Pivot.GetComponent<aero>().enemies = new[] { spawn.letadlo };
 			Trigger("0 spawnpoint", new Vector3(0f, 11f, 0f), new Vector3(1f, 1f, 1f));
 		}
 

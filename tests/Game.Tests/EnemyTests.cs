@@ -165,5 +165,16 @@ namespace Game.Tests
 			Assert.Equal(1, PlayerPrefs.GetInt("missionresult"));
 			Assert.Equal(2, PlayerPrefs.GetInt("kampan_postup"));
 		}
+
+		[Fact]
+		public void AnotherWaveSendsItsFightersOverAMinute()
+		{
+			Game g = new Game();
+			g.Run("load 1_CSR_1\ntap anotherWave\nwait 15");
+			int first = Host.Named("enemiesFile").transform.childCount;
+			g.Run("wait 46");
+			Assert.InRange(first, 1, 20);
+			Assert.Equal(21, Host.Named("enemiesFile").transform.childCount);
+		}
 	}
 }
