@@ -141,6 +141,25 @@ namespace Game.Tests
 			Assert.Equal("spitfire", Host.Named("mess 1").GetComponent<SpriteRenderer>().sprite.name);
 			Assert.Contains("animation zakladna vlajka: vlajkaSpojenci", g.Run("show"));
 		}
+
+		/// <summary>A parked vehicle (autaVmeste) takes a cannon shell only while the air strike (skill10)
+		/// is on and only on a box collider; a bomb on any collider, air strike or not. The capsule
+		/// "bulletPlayer" stands for a weapon of another collider type.</summary>
+		[Fact]
+		public void ParkedVehicleTakesShellsOnlyInTheAirStrikeAndBombsOnAnyCollider()
+		{
+			Game g = Mission(0);
+			string shell = "set spitfire_rotace position -8.5,6.5,0\ntap skill8\ntap skill8Konec\nwait 1"; // pruzkumnik at (-8.5,6.8)
+			g.Run(shell);
+			Assert.Equal(0, PlayerPrefs.GetInt("CarPerLevel"));
+			g.Run("tap skill10\nadd CapsuleCollider bulletPlayer\nset bulletPlayer tag canonStrela\nset bulletPlayer position -8.5,6.8,0\nwait 0.5");
+			Assert.True(Host.Named("pruzkumnik cely").GetComponent<SpriteRenderer>().enabled);
+			g.Run(shell);
+			Assert.Equal(1, PlayerPrefs.GetInt("CarPerLevel"));
+			Assert.False(Host.Named("pruzkumnik cely").GetComponent<SpriteRenderer>().enabled);
+			g.Run("set bulletPlayer tag bomb\nset bulletPlayer position " + At("german_truck") + "\nwait 0.1");
+			Assert.Equal(2, PlayerPrefs.GetInt("CarPerLevel"));
+		}
 			/// <summary>The artillery's hitbox (altirerieZasah, life 30): a bomb or a rocket destroys it at
 		/// once; a cannon shell takes 10 and, being named "bulletPlayer" too, a bullet's damage on top
 		/// (12: two leave it standing); a bullet takes the sharpen-bullets factor (1, tier 3 on planes
