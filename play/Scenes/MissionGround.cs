@@ -20,11 +20,7 @@ namespace Play
 
 		static GameObject GBox(string name, Vector3 at, GameObject parent, float sx, float sy)
 		{
-			GameObject g = Obj(name, at, parent);
-			BoxCollider b = g.AddComponent<BoxCollider>();
-			b.size = new Vector3(sx, sy, 2f);
-			b.isTrigger = true;
-			return g;
+			return Trigger(name, at, new Vector3(sx, sy, 2f), parent);
 		}
 
 		static GameObject GIcon(string name, GameObject parent)
