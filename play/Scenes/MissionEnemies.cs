@@ -4,8 +4,9 @@
 // Enemy_ai02; and a spawn point that adds fighters when the plane flies into it (spawnEnemy on
 // the plane).
 // Map (world units): the planes are north of the player's start, y 8 ... 13, x -4 ... 4 (the
-// bomber patrols between x -4 and 4), between the two towns; the spawn point "0 spawnpoint" on the
-// plane's way north at (0, 11), its planes appear at (-4 ... 4, 14).
+// bomber patrols between x -10 and 4, over the enemy town on easy; the chasers fly a square of 2
+// from their start), between the two towns; the spawn point "0 spawnpoint" on the plane's way
+// north at (0, 11), its planes appear at (-4 ... 4, 14).
 // The names the chasers look up: "spitfire" and "smer" (a point 1.5 ahead of the plane) on the
 // player's plane; "Rotation" and "Fire_trigger" are the chaser's own helpers.
 using UnityEngine;
@@ -25,11 +26,7 @@ namespace Play
 			GameObject shot = Obj("bulletEnemy");
 			shot.AddComponent<BoxCollider>().size = new Vector3(10f, 20f, 100f);
 			shot.AddComponent<bullet>();
-			GameObject coin = Trigger("money", Vector3.zero, new Vector3(0.5f, 0.5f, 1f));
-			coin.AddComponent<AudioSource>().clip = Clip("coin");
-			coin.AddComponent<item>().audioKlipy = new[] { Clip("ammo"), Clip("gas"), Clip("toolbox") };
-			Obj("castka", coin).AddComponent<TextMesh>();
-			Parts parts = new Parts { bullet = Template(shot), coin = Template(coin), krater = a.krater, exploze = a.exploze[0], spitfire = spitfire };
+			Parts parts = new Parts { bullet = Template(shot), coin = GCoin(), krater = a.krater, exploze = a.exploze[0], spitfire = spitfire };
 
 			// One plane a wave group that waits for its planes (an empty one; other waves, such as
 			// a tank column, hold their own units), in the order of the waves and their groups.
@@ -124,7 +121,7 @@ namespace Play
 			GameObject smer = Obj("smer_bombarder", g);
 			smer.transform.localPosition = new Vector3(0f, 0f, 1.5f);
 			Enemy_ai01_bombarder hlidka = g.AddComponent<Enemy_ai01_bombarder_Component>().ExposedVariables;
-			hlidka.Pozice_A = Obj("Pozice_A", new Vector3(-4f, position.y, 0f), parent);
+			hlidka.Pozice_A = Obj("Pozice_A", new Vector3(-10f, position.y, 0f), parent);
 			hlidka.Pozice_B = Obj("Pozice_B", new Vector3(4f, position.y, 0f), parent);
 			hlidka.smer = smer;
 			bombarder_strelba strelba = g.AddComponent<bombarder_strelba_Component>().ExposedVariables;
@@ -139,8 +136,14 @@ namespace Play
 			enemy e = Nepritel("enemy1", parent, position, parts);
 			Obj("Rotation", e.gameObject);
 			FireRange("Fire_trigger", e.gameObject, new Vector3(0f, 0f, 1.5f), 2.5f);
-			e.gameObject.AddComponent<hoMove>();
+			e.gameObject.AddComponent<hoMove>().waypoints = Trasa(position);
 			e.gameObject.AddComponent<Enemy_ai03_Component>().ExposedVariables.player = parts.spitfire;
+		}
+
+		/// <summary>A chaser's patrol path: a square of 2 units from its start.</summary>
+		static Vector3[] Trasa(Vector3 p)
+		{
+			return new[] { p + new Vector3(2f, 0f, 0f), p + new Vector3(2f, 2f, 0f), p + new Vector3(0f, 2f, 0f), p };
 		}
 
 		/// <summary>The same chaser on Enemy_ai02.</summary>
@@ -149,7 +152,7 @@ namespace Play
 			enemy e = Nepritel("enemy1", parent, position, parts);
 			Obj("Rotation", e.gameObject);
 			FireRange("Fire_trigger", e.gameObject, new Vector3(0f, 0f, 1.5f), 2.5f);
-			e.gameObject.AddComponent<hoMove>();
+			e.gameObject.AddComponent<hoMove>().waypoints = Trasa(position);
 			e.gameObject.AddComponent<Enemy_ai02_Component>().ExposedVariables.player = parts.spitfire;
 		}
 	}

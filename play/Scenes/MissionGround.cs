@@ -5,8 +5,8 @@
 // base are voluntary (dobrovolny). The tank column's sender is a wave of every difficulty, the
 // convoy trigger the scripted event of every difficulty.
 // Map (world units; the plane starts at the origin flying +y, the storm area is x, y -15 ... 15):
-// enemy town (-8, 9), allied town (8, 9) with the tank column coming from the north (y 14.5),
-// convoy trigger (0, 6), convoy from (-5, -13.5) east to the line at x 0, harbour (8, -9) with its
+// enemy town (-8, 9), allied town (8, 9) with the tank column coming from the north (y 14.5)
+// and two vehicles driving from the south (y 1) into its edge, convoy trigger (0, 6), convoy from (-5, -13.5) east to the line at x 0, harbour (8, -9) with its
 // cruiser from the south (y -13), base (-8, -9). Colliders are 2 deep around z 0.
 using System;
 using UnityEngine;
@@ -219,6 +219,14 @@ namespace Play
 			tk.kourZOdpalu = Many(3, i => Inactive(Obj("kour z odpalu", tk.auta[i])));
 			foreach (GameObject k in tk.kourZOdpalu) k.AddComponent<Animator>();
 			ts.skupiny = new[] { tankKolona };
+			// Two vehicles that drive north from the start into the allied town's south edge.
+			Vector3 z0 = a0 + new Vector3(0f, -8f, 0f);
+			GameObject zasobovani = Obj("Zasobovani kolona", z0);
+			zasobovani.AddComponent<AudioSource>();
+			colony zc = zasobovani.AddComponent<colony>();
+			string[] dodavky = { "german_horch", "marder" };
+			zc.auta = Many(dodavky.Length, i => Inactive(GCar(dodavky[i], z0, GNorth, zasobovani, coin).gameObject));
+			Fill(zc);
 			obsah.easy = Append(obsah.easy, tanky);
 			obsah.medium = Append(obsah.medium, tanky);
 			obsah.hard = Append(obsah.hard, tanky);

@@ -44,7 +44,7 @@ namespace Game.Tests
 			Assert.True(Host.Named("stihac").transform.position.magnitude < 1f);
 			string shown = g.Run("tap skill2\nwait 2\nshow");
 			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
-			Assert.Contains("label xp: 10", shown);
+			Assert.Contains("label xpGain: + 10 XP", shown);
 			Assert.False(Host.Named("stihac").transform.FindChild("enemy1").gameObject.activeSelf);
 		}
 
@@ -99,26 +99,24 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void BomberPatrolsBetweenItsPointsAndFiresInRange()
+		public void BomberPatrolsOverTheTownBombingItAndFiresInRange()
 		{
 			Game g = new Game();
 			g.Run("load 1_CSR_1");
 			Transform bomber = Group(g, "skupina_easy0_1").transform.FindChild("bombarder_hlidka");
-			float west = 0f, east = -10f;
-			for (int i = 0; i < 40; i++)
-			{
-				g.Run("wait 1");
-				west = Mathf.Min(west, bomber.position.x);
-				if (west < -2.5f) east = Mathf.Max(east, bomber.position.x);
-			}
-			Assert.True(west < -2.5f && east > 2f);
+			Assert.Contains("zacatek", g.Run("wait 10"));
+			Assert.Null(Scenes.LevelObjects.transform.FindChild("krater(Clone)"));
+			g.Run("wait 5");
+			Assert.NotNull(Scenes.LevelObjects.transform.FindChild("krater(Clone)"));
+			Assert.Contains("konec", g.Run("wait 15"));
+			Assert.True(bomber.position.x > -6f);
 			Assert.Equal(0, Host.Named("EnemyBullets").transform.childCount);
 			g.Run(string.Format(CultureInfo.InvariantCulture, "set spitfire_rotace position {0},{1},0\nwait 0.5", bomber.position.x, bomber.position.y - 1f));
 			Assert.True(Host.Named("EnemyBullets").transform.childCount > 0);
 		}
 
 		[Fact]
-		public void Ai03ChasesInRangeBreaksOffAndComesBack()
+		public void Ai03PatrolsItsPathChasesInRangeBreaksOffAndComesBack()
 		{
 			Game g = new Game();
 			PlayerPrefs.SetInt("diff", 1);
@@ -127,9 +125,9 @@ namespace Game.Tests
 			Enemy_ai03 ai = c.GetComponent<Enemy_ai03_Component>().ExposedVariables;
 			Vector3 start = c.transform.position;
 			g.Run("wait 2");
-			Assert.Equal(start, c.transform.position);
+			Assert.True(c.transform.position.x > start.x + 1.5f);
 			Assert.False(c.GetComponent<hoMove>().paused);
-			g.Run("set spitfire_rotace position -3,6,0");
+			g.Run("set spitfire_rotace position -2,7,0");
 			Assert.True(Distances(g, ai, 7).Min() < 1f);
 			Assert.True(c.GetComponent<hoMove>().paused);
 			Assert.True(Distances(g, ai, 5).Max() > 3f);
