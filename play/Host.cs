@@ -132,6 +132,19 @@ namespace Play
 			Frames(1);
 		}
 
+		[Command("drag")]
+		void Drag(string[] a)
+		{
+			Vector3 from = new Vector3(F(a[0]), F(a[1]), 0f), to = new Vector3(F(a[2]), F(a[3]), 0f);
+			int n = Math.Max(1, (int)Math.Round((a.Length > 4 ? F(a[4]) : 0.5f) / FrameTime));
+			Input.mousePosition = from;
+			Input.SetMouseButton(0, true);
+			Frames(1);
+			for (int i = 1; i <= n; i++) { Input.mousePosition = Vector3.Lerp(from, to, (float)i / n); Frames(1); }
+			Input.SetMouseButton(0, false);
+			Frames(1);
+		}
+
 		[Command("hold")]
 		void Hold(string[] a)
 		{
