@@ -258,9 +258,9 @@ namespace Play
 			shop.otherLabels = new[] { Label("closeLabel", a.shop), Label("shopLabel", a.shop), Label("yourMoneyLabel", a.shop) };
 			GameObject shopCamera = Obj("shopCamera", a.shop);
 			shopCamera.transform.localPosition = new Vector3(0f, 0f, -10f);
-			shopCamera.AddComponent<Camera>();
+			shopCamera.AddComponent<Camera>().orthographicSize = 360f;   // an NGUI UI camera: a pixel is a unit
 			shopCamera.AddComponent<shopPosunC>();
-			Obj("Bottom", a.shop).AddComponent<BoxCollider>().size = new Vector3(20f, 20f, 1f);
+			Obj("Bottom", a.shop).AddComponent<BoxCollider>().size = new Vector3(1440f, 1440f, 1f);   // the list, in the UI camera's pixels
 
 			// The landing strip: "land" shows the prompt; after touch-down the plane rolls east and
 			// must still be on "Pristavaci_trigger" 11 s later.
