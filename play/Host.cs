@@ -178,7 +178,7 @@ namespace Play
 			if (t == null) { output.WriteLine("no component " + a[0]); return; }
 			string name = a.Length > 1 ? string.Join(" ", a.Skip(1)) : a[0];
 			GameObject g = Named(name) ?? new GameObject(name);
-			g.AddComponent(t);
+			PrintEvents(g.AddComponent(t));
 			Frames(1);
 		}
 
@@ -210,7 +210,7 @@ namespace Play
 		[Command("find")]
 		void FindCommand(string[] a)
 		{
-			GameObject g = Named(string.Join(" ", a));
+			GameObject g = EngineLoop.Selected = Named(string.Join(" ", a));
 			if (g == null) { output.WriteLine("no object " + string.Join(" ", a)); return; }
 			output.WriteLine(g.name + (g.activeInHierarchy ? " active" : " inactive") + " position " + g.transform.position + " rotation " + g.transform.eulerAngles + " scale " + g.transform.localScale);
 		}

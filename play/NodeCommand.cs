@@ -117,11 +117,7 @@ namespace Play
 			if (host != null && host.Node != null) return host.Node;
 			if (g == null) g = new GameObject(name);
 			uScriptLogic node = (uScriptLogic)Activator.CreateInstance(type);
-			foreach (EventInfo e in type.GetEvents(BindingFlags.Instance | BindingFlags.Public))
-			{
-				EventPrinter printer = new EventPrinter { Name = e.Name, Output = output };
-				e.AddEventHandler(node, Delegate.CreateDelegate(e.EventHandlerType, printer, typeof(EventPrinter).GetMethod("Raised")));
-			}
+			PrintEvents(node);
 			host = g.AddComponent<NodeHost>();
 			host.Node = node;
 			host.Output = output;
@@ -130,6 +126,16 @@ namespace Play
 			host.Forward("OnEnable");
 			Frames(1);
 			return node;
+		}
+
+		/// <summary>Prints each event of a node (or of an event node put on an object) when it is raised.</summary>
+		void PrintEvents(object node)
+		{
+			foreach (EventInfo e in node.GetType().GetEvents(BindingFlags.Instance | BindingFlags.Public))
+			{
+				EventPrinter printer = new EventPrinter { Name = e.Name, Output = output };
+				e.AddEventHandler(node, Delegate.CreateDelegate(e.EventHandlerType, printer, typeof(EventPrinter).GetMethod("Raised")));
+			}
 		}
 
 		/// <summary>An argument: Host.Convert, and also null, object (an object's name, a Vector3, a number or text), 2D lists (rows split by ';') and 3D lists (split by '|').</summary>

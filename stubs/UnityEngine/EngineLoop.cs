@@ -1,6 +1,7 @@
 // Stand-in for Unity's player loop: the scene's objects, the messages called by name (Awake,
 // OnEnable, Start, FixedUpdate, Update, LateUpdate, OnDisable, OnDestroy), Invoke timers,
-// deferred Destroy, Instantiate's copy and the trigger pass. The host steps it.
+// deferred Destroy, Instantiate's copy and the trigger pass. The host steps it. As Unity's editor,
+// it sends OnDrawGizmos each frame, and OnDrawGizmosSelected to the selected object's scripts.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,6 +20,8 @@ namespace UnityEngine
 		static Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
 		/// <summary>Runs once a frame after LateUpdate (the host's hook, e.g. for graph nodes it drives).</summary>
 		public static event Action AfterFrame;
+		/// <summary>The editor's selection (Selection.activeGameObject); the host's find sets it.</summary>
+		public static GameObject Selected;
 
 		/// <summary>While a scene is built, nothing wakes; FinishLoad then wakes every object in order, as a loaded scene does.</summary>
 		public static bool Loading;
@@ -45,7 +48,7 @@ namespace UnityEngine
 		public static void Clear()
 		{
 			foreach (GameObject g in objects.ToArray()) if (g.transform.parentField == null) DestroyNow(g);
-			objects.Clear(); invokes.Clear(); destroyQueue.Clear(); awoken.Clear();
+			objects.Clear(); invokes.Clear(); destroyQueue.Clear(); awoken.Clear(); Selected = null;
 			Time.timeSinceLevelLoad = 0f;
 		}
 
@@ -157,6 +160,11 @@ namespace UnityEngine
 					Debug.LogError("Trying to Invoke method: " + i.target.GetType().Name + "." + i.method + " couldn't be called.");
 			}
 			foreach (MonoBehaviour m in Running()) if (m.started) Call(m, "LateUpdate");
+			foreach (MonoBehaviour m in Running())
+			{
+				Call(m, "OnDrawGizmos");
+				if (m.gameObjectField == Selected) Call(m, "OnDrawGizmosSelected");
+			}
 			if (AfterFrame != null) AfterFrame();
 			foreach (KeyValuePair<Object, float> d in destroyQueue.ToArray())
 				if (d.Value <= Time.time) { destroyQueue.Remove(d); DestroyNow(d.Key); }
