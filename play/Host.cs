@@ -186,6 +186,7 @@ namespace Play
 		void Show(string[] a)
 		{
 			output.WriteLine("scene: " + SceneName);
+			output.WriteLine("orientation: " + Screen.orientation);
 			foreach (GameObject g in EngineLoop.Objects.Where(x => x.activeInHierarchy))
 			{
 				UILabel l = g.GetComponent<UILabel>();
@@ -202,6 +203,10 @@ namespace Play
 				if (t != null && t.text != "") output.WriteLine("text " + g.name + ": " + t.text.Replace("\n", "\\n"));
 				Animator an = g.GetComponent<Animator>();
 				if (an != null && an.lastPlayed != null) output.WriteLine("animation " + g.name + ": " + an.lastPlayed);
+				MeshFilter mf = g.GetComponent<MeshFilter>();
+				if (mf != null && mf.mesh != null) output.WriteLine("mesh " + g.name + ": " + mf.mesh.name);
+				Renderer re = g.GetComponent<Renderer>();
+				if (re != null && re.material != null && !string.IsNullOrEmpty(re.material.name)) output.WriteLine("material " + g.name + ": " + re.material.name);
 				AudioSource au = g.GetComponent<AudioSource>();
 				if (au != null && au.lastPlayed != null) output.WriteLine("audio " + g.name + ": " + au.lastPlayed);
 			}
