@@ -132,6 +132,19 @@ namespace Play
 			Frames(1);
 		}
 
+		[Command("drag")]
+		void Drag(string[] a)
+		{
+			Vector3 from = new Vector3(F(a[0]), F(a[1]), 0f), to = new Vector3(F(a[2]), F(a[3]), 0f);
+			int n = Math.Max(1, (int)Math.Round((a.Length > 4 ? F(a[4]) : 0.5f) / FrameTime));
+			Input.mousePosition = from;
+			Input.SetMouseButton(0, true);
+			Frames(1);
+			for (int i = 1; i <= n; i++) { Input.mousePosition = Vector3.Lerp(from, to, (float)i / n); Frames(1); }
+			Input.SetMouseButton(0, false);
+			Frames(1);
+		}
+
 		[Command("hold")]
 		void Hold(string[] a)
 		{
@@ -165,7 +178,7 @@ namespace Play
 			if (t == null) { output.WriteLine("no component " + a[0]); return; }
 			string name = a.Length > 1 ? string.Join(" ", a.Skip(1)) : a[0];
 			GameObject g = Named(name) ?? new GameObject(name);
-			g.AddComponent(t);
+			PrintEvents(g.AddComponent(t));
 			Frames(1);
 		}
 
@@ -173,6 +186,7 @@ namespace Play
 		void Show(string[] a)
 		{
 			output.WriteLine("scene: " + SceneName);
+			output.WriteLine("orientation: " + Screen.orientation);
 			foreach (GameObject g in EngineLoop.Objects.Where(x => x.activeInHierarchy))
 			{
 				UILabel l = g.GetComponent<UILabel>();
@@ -189,6 +203,10 @@ namespace Play
 				if (t != null && t.text != "") output.WriteLine("text " + g.name + ": " + t.text.Replace("\n", "\\n"));
 				Animator an = g.GetComponent<Animator>();
 				if (an != null && an.lastPlayed != null) output.WriteLine("animation " + g.name + ": " + an.lastPlayed);
+				MeshFilter mf = g.GetComponent<MeshFilter>();
+				if (mf != null && mf.mesh != null) output.WriteLine("mesh " + g.name + ": " + mf.mesh.name);
+				Renderer re = g.GetComponent<Renderer>();
+				if (re != null && re.material != null && !string.IsNullOrEmpty(re.material.name)) output.WriteLine("material " + g.name + ": " + re.material.name);
 				AudioSource au = g.GetComponent<AudioSource>();
 				if (au != null && au.lastPlayed != null) output.WriteLine("audio " + g.name + ": " + au.lastPlayed);
 			}
@@ -197,7 +215,7 @@ namespace Play
 		[Command("find")]
 		void FindCommand(string[] a)
 		{
-			GameObject g = Named(string.Join(" ", a));
+			GameObject g = EngineLoop.Selected = Named(string.Join(" ", a));
 			if (g == null) { output.WriteLine("no object " + string.Join(" ", a)); return; }
 			output.WriteLine(g.name + (g.activeInHierarchy ? " active" : " inactive") + " position " + g.transform.position + " rotation " + g.transform.eulerAngles + " scale " + g.transform.localScale);
 		}
