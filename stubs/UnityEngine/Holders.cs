@@ -1,7 +1,6 @@
 // Plain stand-ins for Unity's media and rendering components: each remembers what was set or
 // played, so the host can show it. Nothing is drawn or heard.
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
@@ -25,7 +24,6 @@ namespace UnityEngine
 	public partial class AudioSource : Behaviour
 	{
 		public AudioClip clip;
-		public float volume = 1f;
 		public bool isPlaying;
 		/// <summary>What it last played, for the host's show.</summary>
 		public string lastPlayed;
@@ -33,27 +31,18 @@ namespace UnityEngine
 		public void Stop() { isPlaying = false; }
 		public void Pause() { isPlaying = false; }
 		public void PlayOneShot(AudioClip c) { lastPlayed = c == null ? null : c.name; }
-		public void PlayOneShot(AudioClip c, float volumeScale) { PlayOneShot(c); }
 	}
 
 	public partial class AnimationClip : Object { }
 	public partial class Animator : Behaviour
 	{
-		public float speed = 1f;
 		public string lastPlayed;
-		Dictionary<string, object> parameters = new Dictionary<string, object>();
 		public void Play(string state) { lastPlayed = state; }
-		public void Play(string state, int layer) { lastPlayed = state; }
-		public void Play(string state, int layer, float normalizedTime) { lastPlayed = state; }
-		public void SetBool(string n, bool v) { parameters[n] = v; }
-		public bool GetBool(string n) { object v; return parameters.TryGetValue(n, out v) && (bool)v; }
-		public void SetFloat(string n, float v) { parameters[n] = v; }
 	}
 
 	public partial class Sprite : Object { }
 	public partial class Material : Object
 	{
-		public Color color = Color.white;
 	}
 	public partial class Mesh : Object { }
 	public partial class Renderer : Component
@@ -77,8 +66,6 @@ namespace UnityEngine
 	public partial class TextMesh : Component
 	{
 		public string text = "";
-		public Color color = Color.white;
-		public int fontSize;
 	}
 	public partial class AsyncOperation : YieldInstruction
 	{
