@@ -16,7 +16,7 @@ namespace UnityEngine
 		public static int frameCount;
 	}
 
-	public enum KeyCode { None, A, D, S, W, Space, Escape, Return, LeftArrow, RightArrow, UpArrow, DownArrow, Mouse0, Mouse1 }
+	public enum KeyCode { A, D, LeftArrow, RightArrow }
 
 	public static partial class Input
 	{
@@ -38,7 +38,7 @@ namespace UnityEngine
 		public static bool GetButton(string name) { return name == "Fire1" ? mouse[0] : false; }
 	}
 
-	public enum ScreenOrientation { Unknown, Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight, AutoRotation, Landscape = LandscapeLeft }
+	public enum ScreenOrientation { Portrait, PortraitUpsideDown, LandscapeLeft, LandscapeRight }
 
 	public static partial class Screen
 	{
@@ -49,7 +49,7 @@ namespace UnityEngine
 	public enum RuntimePlatform
 	{
 		OSXEditor, OSXPlayer, WindowsPlayer, OSXWebPlayer, OSXDashboardPlayer, WindowsWebPlayer, WindowsEditor, IPhonePlayer, PS3, XBOX360, Android,
-		NaCl, LinuxPlayer, FlashPlayer, MetroPlayerX86, MetroPlayerX64, MetroPlayerARM, WP8Player, BB10Player, TizenPlayer, PSP2, PS4, PSMPlayer, XboxOne
+		NaCl, LinuxPlayer, FlashPlayer
 	}
 
 	public static partial class Application
@@ -57,8 +57,6 @@ namespace UnityEngine
 		public static RuntimePlatform platform = RuntimePlatform.Android;
 		public static string loadedLevelName = "";
 		public static int loadedLevel;
-		/// <summary>The host's scene registry: builds the scene of that name, or returns false when none is registered.</summary>
-		public static Func<string, bool> SceneLoader;
 		public static string pendingLevel;
 		// Unity loads the new level at the end of the frame; the host does it between frames.
 		public static void LoadLevel(string name) { pendingLevel = name; }
@@ -117,7 +115,6 @@ namespace UnityEngine
 		public static void SetFloat(string key, float value) { Values[key] = value; dirty = true; }
 		public static void SetString(string key, string value) { Values[key] = value ?? ""; dirty = true; }
 		public static bool HasKey(string key) { return Values.ContainsKey(key); }
-		public static void DeleteKey(string key) { Values.Remove(key); dirty = true; }
 		public static void DeleteAll() { Values.Clear(); dirty = true; }
 	}
 
@@ -126,7 +123,6 @@ namespace UnityEngine
 		/// <summary>Where the log goes: the host's output.</summary>
 		public static Action<string> Output = Console.WriteLine;
 		public static void Log(object message) { Output(message == null ? "Null" : message.ToString()); }
-		public static void Log(object message, Object context) { Log(message); }
 		public static void LogWarning(object message) { Output("Warning: " + message); }
 		public static void LogError(object message) { Output("Error: " + message); }
 		public static void LogException(Exception e) { Output("Exception: " + e); }
@@ -136,6 +132,4 @@ namespace UnityEngine
 	[AttributeUsage(AttributeTargets.Field)] public class SerializeField : Attribute { }
 	[AttributeUsage(AttributeTargets.Field)] public class HideInInspector : Attribute { }
 	[AttributeUsage(AttributeTargets.Class)] public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } }
-	[AttributeUsage(AttributeTargets.Field)] public class TooltipAttribute : Attribute { public TooltipAttribute(string t) { } }
-	[AttributeUsage(AttributeTargets.Field)] public class HeaderAttribute : Attribute { public HeaderAttribute(string h) { } }
 }
