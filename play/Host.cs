@@ -35,7 +35,7 @@ namespace Play
 			Debug.Output = s => output.WriteLine(s);
 			PlayerPrefs.Reload();
 			UnityEngine.Random.InitState(1);
-			Time.time = 0f; Time.timeScale = 1f; Time.frameCount = 0;
+			Time.time = 0f; Time.timeScale = 1f;
 			AudioListener.volume = 1f; AudioListener.pause = false;
 			Screen.orientation = ScreenOrientation.LandscapeLeft;
 			// The game runs as in Unity's editor, where the arrow and A/D keys steer (no tilt here).

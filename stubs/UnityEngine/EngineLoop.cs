@@ -139,7 +139,6 @@ namespace UnityEngine
 			Time.deltaTime = dt * Time.timeScale;
 			Time.time += Time.deltaTime;
 			Time.timeSinceLevelLoad += Time.deltaTime;
-			Time.frameCount++;
 			Input.BeginFrame();
 			foreach (MonoBehaviour m in Running())
 				if (!m.started) { m.started = true; Call(m, "Start"); }

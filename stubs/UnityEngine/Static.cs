@@ -13,7 +13,6 @@ namespace UnityEngine
 	{
 		public static float time, deltaTime, timeSinceLevelLoad;
 		public static float timeScale = 1f;
-		public static int frameCount;
 	}
 
 	public enum KeyCode { A, D, LeftArrow, RightArrow }
