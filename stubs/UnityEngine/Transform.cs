@@ -1,7 +1,6 @@
 // Stand-in for Unity's Transform: a parent/children tree with local position, rotation and
 // scale; world values are computed through the parents as Unity does.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -9,7 +8,7 @@ namespace UnityEngine
 {
 	public enum Space { World, Self }
 
-	public partial class Transform : Component, IEnumerable
+	public partial class Transform : Component
 	{
 		internal Transform parentField;
 		internal List<Transform> children = new List<Transform>();
@@ -18,7 +17,6 @@ namespace UnityEngine
 		public Vector3 localScale = Vector3.one;
 
 		public Transform parent { get { return parentField; } set { SetParent(value, true); } }
-		public void SetParent(Transform p) { SetParent(p, true); }
 		public void SetParent(Transform p, bool worldPositionStays)
 		{
 			Vector3 pos = position; Quaternion rot = rotation; Vector3 scale = lossyScale;
@@ -33,7 +31,6 @@ namespace UnityEngine
 			}
 		}
 		static float Div(float a, float b) { return Math.Abs(b) < 1e-9f ? a : a / b; }
-		public Transform root { get { Transform t = this; while (t.parentField != null) t = t.parentField; return t; } }
 		public int childCount { get { return children.Count; } }
 		public Transform Find(string n)
 		{
@@ -46,7 +43,6 @@ namespace UnityEngine
 			return t;
 		}
 		public Transform FindChild(string n) { return Find(n); }
-		public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
 		internal IEnumerable<Transform> SelfAndDescendants()
 		{
 			yield return this;
@@ -80,10 +76,7 @@ namespace UnityEngine
 		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
 
 		public void Translate(Vector3 v) { Translate(v, Space.Self); }
-		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z), Space.Self); }
-		public void Translate(float x, float y, float z, Space space) { Translate(new Vector3(x, y, z), space); }
 		public void Translate(Vector3 v, Space space) { position += space == Space.World ? v : TransformDirection(v); }
-		public void Translate(Vector3 v, Transform relativeTo) { position += relativeTo == null ? v : relativeTo.TransformDirection(v); }
 		public void Rotate(Vector3 euler) { Rotate(euler, Space.Self); }
 		public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z), Space.Self); }
 		public void Rotate(float x, float y, float z, Space space) { Rotate(new Vector3(x, y, z), space); }
@@ -93,15 +86,5 @@ namespace UnityEngine
 			if (space == Space.Self) localRotation = localRotation * q;
 			else rotation = q * rotation;
 		}
-		public void Rotate(Vector3 axis, float angle) { Rotate(axis, angle, Space.Self); }
-		public void Rotate(Vector3 axis, float angle, Space space)
-		{
-			if (space == Space.Self) localRotation = localRotation * Quaternion.AngleAxis(angle, axis);
-			else rotation = Quaternion.AngleAxis(angle, axis) * rotation;
-		}
-		public void LookAt(Transform target) { LookAt(target.position, Vector3.up); }
-		public void LookAt(Transform target, Vector3 worldUp) { LookAt(target.position, worldUp); }
-		public void LookAt(Vector3 point) { LookAt(point, Vector3.up); }
-		public void LookAt(Vector3 point, Vector3 worldUp) { if ((point - position).sqrMagnitude > 1e-12f) rotation = Quaternion.LookRotation(point - position, worldUp); }
 	}
 }
