@@ -37,7 +37,7 @@ namespace Play
 			evropa.transform.localPosition = new Vector3(0f, 0f, 1f);
 			Add<SpriteRenderer>(evropa).sprite = Sprite("evropa");
 			Add<BoxCollider>(evropa).size = new Vector3(1280f / PixelsPerUnit, 720f / PixelsPerUnit, 0.1f);
-			Add<Rigidbody>(evropa).useGravity = false;
+			Add<Rigidbody>(evropa);
 			// The top bar over the map, whose clicks the country script ignores.
 			GameObject top = Obj("Top", mapa);
 			top.transform.localPosition = MapPoint(640f, 700f);

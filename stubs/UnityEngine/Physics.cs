@@ -77,7 +77,7 @@ namespace UnityEngine
 
 	public partial class Rigidbody : Component
 	{
-		public bool isKinematic, useGravity = true;
+		public bool isKinematic;
 	}
 
 	public partial struct RaycastHit
@@ -92,13 +92,10 @@ namespace UnityEngine
 		public Collider2D collider;
 		public Vector2 point;
 		public float distance;
-		public Transform transform { get { return collider == null ? null : collider.transform; } }
-		public static implicit operator bool(RaycastHit2D h) { return h.collider != null; }
 	}
 	public partial struct LayerMask
 	{
 		public int value;
-		public static implicit operator int(LayerMask m) { return m.value; }
 		public static implicit operator LayerMask(int v) { return new LayerMask { value = v }; }
 	}
 
@@ -168,7 +165,6 @@ namespace UnityEngine
 			}
 			return found;
 		}
-		public static bool Raycast(Vector3 origin, Vector3 direction, float distance) { RaycastHit h; return Raycast(origin, direction, out h, distance); }
 		public static Collider[] OverlapSphere(Vector3 position, float radius)
 		{
 			return Colliders().Where(c =>
