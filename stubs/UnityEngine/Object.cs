@@ -44,7 +44,6 @@ namespace UnityEngine
 		public int layer;
 		public Transform transform;
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name)
 		{
 			this.name = name;
@@ -53,11 +52,9 @@ namespace UnityEngine
 			components.Add(transform);
 			EngineLoop.Register(this);
 		}
-		public GameObject(string name, params Type[] types) : this(name) { foreach (Type t in types) AddComponent(t); }
 		public GameObject gameObject { get { return this; } }
 
 		public bool activeSelf { get { return activeSelfField; } }
-		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
 		public bool activeInHierarchy
 		{
 			get
@@ -86,7 +83,6 @@ namespace UnityEngine
 				}
 			}
 		}
-		public bool CompareTag(string t) { return tag == t; }
 
 		public Component AddComponent(Type t)
 		{
@@ -99,7 +95,6 @@ namespace UnityEngine
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 		public Component GetComponent(Type t) { return components.FirstOrDefault(c => t.IsInstanceOfType(c) && !c.destroyed); }
 		public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
-		public Component GetComponent(string type) { return components.FirstOrDefault(c => c.GetType().Name == type && !c.destroyed); }
 		public T[] GetComponents<T>() { return components.Where(c => c is T && !c.destroyed).Cast<T>().ToArray(); }
 		public T GetComponentInChildren<T>() { return GetComponentsInChildren<T>().FirstOrDefault(); }
 		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
@@ -110,8 +105,6 @@ namespace UnityEngine
 		}
 
 		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
-		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
-		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			// As in Unity, an inactive object gets no messages.
@@ -140,7 +133,6 @@ namespace UnityEngine
 		}
 		public static GameObject FindGameObjectWithTag(string tag) { return EngineLoop.objects.FirstOrDefault(g => g.tag == tag && g.activeInHierarchy); }
 		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
-		public static GameObject[] FindGameObjectsWithTag(string tag) { return EngineLoop.objects.Where(g => g.tag == tag && g.activeInHierarchy).ToArray(); }
 
 		// Unity 4's shortcut properties.
 		public Renderer renderer { get { return GetComponent<Renderer>(); } }
@@ -157,18 +149,8 @@ namespace UnityEngine
 		public Transform transform { get { return gameObjectField == null ? null : gameObjectField.transform; } }
 		public override string name { get { return gameObjectField == null ? base.name : gameObjectField.name; } set { if (gameObjectField != null) gameObjectField.name = value; else base.name = value; } }
 		public string tag { get { return gameObjectField.tag; } set { gameObjectField.tag = value; } }
-		public bool CompareTag(string t) { return gameObjectField.tag == t; }
-		public Component GetComponent(Type t) { return gameObjectField.GetComponent(t); }
 		public T GetComponent<T>() { return gameObjectField.GetComponent<T>(); }
-		public Component GetComponent(string type) { return gameObjectField.GetComponent(type); }
-		public T[] GetComponents<T>() { return gameObjectField.GetComponents<T>(); }
-		public T GetComponentInChildren<T>() { return gameObjectField.GetComponentInChildren<T>(); }
-		public T[] GetComponentsInChildren<T>() { return gameObjectField.GetComponentsInChildren<T>(); }
-		public T[] GetComponentsInChildren<T>(bool includeInactive) { return gameObjectField.GetComponentsInChildren<T>(includeInactive); }
 		public void SendMessage(string methodName) { gameObjectField.SendMessage(methodName); }
-		public void SendMessage(string methodName, object value) { gameObjectField.SendMessage(methodName, value); }
-		public void SendMessage(string methodName, object value, SendMessageOptions options) { gameObjectField.SendMessage(methodName, value, options); }
-		public void SendMessage(string methodName, SendMessageOptions options) { gameObjectField.SendMessage(methodName, options); }
 		public Renderer renderer { get { return gameObjectField.renderer; } }
 		public AudioSource audio { get { return gameObjectField.audio; } }
 		public Camera camera { get { return gameObjectField.camera; } }
@@ -199,7 +181,6 @@ namespace UnityEngine
 		public static void print(object message) { Debug.Log(message); }
 		public void Invoke(string methodName, float time) { EngineLoop.AddInvoke(this, methodName, time, -1f); }
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { EngineLoop.AddInvoke(this, methodName, time, repeatRate); }
-		public void CancelInvoke() { EngineLoop.invokes.RemoveAll(i => i.target == this); }
 		public void CancelInvoke(string methodName) { EngineLoop.invokes.RemoveAll(i => i.target == this && i.method == methodName); }
 	}
 
