@@ -42,6 +42,5 @@ public class UIToggle : MonoBehaviour
 
 public class TweenAlpha : MonoBehaviour
 {
-	public float from = 1f, to = 0f, duration = 1f;
 	public void ResetToBeginning() { }
 }

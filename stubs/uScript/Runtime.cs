@@ -1,6 +1,5 @@
 // Stands in for the uScript runtime: uScriptLogic, uScriptCode, uScriptEvent, uScript_GUI,
 // uScriptDebug and uScript_MasterComponent, written from what the generated graphs and their hosts call.
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -72,8 +71,6 @@ public class uScript_MasterComponent : MonoBehaviour
 
 	private static uScript_MasterComponent s_Latest;
 
-	private Dictionary<string, object> m_NodeValues = new Dictionary<string, object>();
-
 	public string CurrentBreakpoint = string.Empty;
 
 	public static uScript_MasterComponent LatestMasterComponent
@@ -111,11 +108,10 @@ public class uScript_MasterComponent : MonoBehaviour
 	}
 
 	/// <summary>
-	/// What the editor would show for a graph variable, kept by key.
+	/// What the editor would show for a graph variable.
 	/// </summary>
 	public void UpdateNodeValue(string key, object value)
 	{
-		m_NodeValues[key] = value;
 	}
 
 	public bool HasBreakpoint(string guid)
