@@ -1,4 +1,5 @@
-// Stands in for the parts of the Unity engine that only the uScript stand-in calls.
+// Stands in for the parts of the Unity engine that only uScript calls: the stand-in's nodes and
+// src/veldaNo_GetComponentsAsyncOperation.cs (AsyncOperation.priority).
 namespace UnityEngine
 {
 	public static partial class Mathf
