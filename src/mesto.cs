@@ -213,7 +213,7 @@ public class mesto : MonoBehaviour
 				{
 					aero.konecMise();
 					aero.setMissionResult(false);
-					PlayerPrefs.SetInt("missionresult",0);
+					PlayerPrefs.SetInt("missionResult",0);
 					print("mission failed (hard)");
 				}
             }
@@ -235,7 +235,7 @@ public class mesto : MonoBehaviour
 				{
 					aero.konecMise();
 					aero.setMissionResult(false);
-					PlayerPrefs.SetInt("missionresult",0);
+					PlayerPrefs.SetInt("missionResult",0);
 					print("mission failed (medium)");
 				}
             }
@@ -258,7 +258,7 @@ public class mesto : MonoBehaviour
 					aero.konecMise();
 					aero.setMissionResult(false);
 					print("mission failed (easy)");
-					PlayerPrefs.SetInt("missionresult",0);
+					PlayerPrefs.SetInt("missionResult",0);
 				}
             }
             else if (zivoty <= 70 && zivoty > 67
@@ -315,7 +315,7 @@ public class mesto : MonoBehaviour
 			{
 					aero.konecMise();
 					aero.setMissionResult(false);
-					PlayerPrefs.SetInt("missionresult",0);
+					PlayerPrefs.SetInt("missionResult",0);
 					print("mission failed (hard)");
 			}
         }
@@ -329,7 +329,7 @@ public class mesto : MonoBehaviour
 			{
 				aero.konecMise();
 				aero.setMissionResult(false);
-				PlayerPrefs.SetInt("missionresult",0);
+				PlayerPrefs.SetInt("missionResult",0);
 				print("mission failed (medium)");
 			}
         }
@@ -344,7 +344,7 @@ public class mesto : MonoBehaviour
 				aero.konecMise();
 				aero.setMissionResult(false);
 				print("mission failed (easy)");
-				PlayerPrefs.SetInt("missionresult",0);
+				PlayerPrefs.SetInt("missionResult",0);
 			}
         }
 		 // The label shows the pre-check value with no decimals, never below 0.

@@ -240,7 +240,7 @@ public class pristavKomplex : MonoBehaviour
 				{
 					aeroo.konecMise();
 					aeroo.setMissionResult(false);
-					PlayerPrefs.SetInt("missionresult", 0);
+					PlayerPrefs.SetInt("missionResult", 0);
 					print("mission failed (hard)");
 				}
 			}
@@ -254,7 +254,7 @@ public class pristavKomplex : MonoBehaviour
 				{
 					aeroo.konecMise();
 					aeroo.setMissionResult(false);
-					PlayerPrefs.SetInt("missionresult", 0);
+					PlayerPrefs.SetInt("missionResult", 0);
 					print("mission failed (medium)");
 				}
 			}
@@ -274,7 +274,7 @@ public class pristavKomplex : MonoBehaviour
 					aeroo.konecMise();
 					aeroo.setMissionResult(false);
 					print("mission failed (easy)");
-					PlayerPrefs.SetInt("missionresult", 0);
+					PlayerPrefs.SetInt("missionResult", 0);
 				}
 			}
 			else if(zivoty <= 70 && zivoty > 67 && pole[10] == false) {
@@ -303,7 +303,7 @@ public class pristavKomplex : MonoBehaviour
 			{
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
-				PlayerPrefs.SetInt("missionresult", 0);
+				PlayerPrefs.SetInt("missionResult", 0);
 				print("mission failed (hard)");
 			}
 		}
@@ -313,7 +313,7 @@ public class pristavKomplex : MonoBehaviour
 			{
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
-				PlayerPrefs.SetInt("missionresult", 0);
+				PlayerPrefs.SetInt("missionResult", 0);
 				print("mission failed (medium)");
 			}
 		}
@@ -324,7 +324,7 @@ public class pristavKomplex : MonoBehaviour
 				aeroo.konecMise();
 				aeroo.setMissionResult(false);
 				print("mission failed (easy)");
-				PlayerPrefs.SetInt("missionresult", 0);
+				PlayerPrefs.SetInt("missionResult", 0);
 			}
 		}
 		textovka.text = finalni.ToString("F0") + "%";
