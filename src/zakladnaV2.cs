@@ -154,7 +154,7 @@ public class zakladnaV2 : MonoBehaviour
 
                 if (prislusnost2 == pristavKomplex.prislusnosti.enemy)
                 {
-                    // Destroying a messechmit-owned target adds 10, and any other owner costs 2.
+                    // Destroying an enemy-owned target adds 10, and any other owner costs 2.
                     aero.updateProgressBar(10);
                 }
                 else
