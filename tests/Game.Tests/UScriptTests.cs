@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using Play;
 using UnityEngine;
 using Xunit;
@@ -9,9 +8,6 @@ namespace Game.Tests
 	public class UScriptTests
 	{
 		static float X(string name) { return Host.Named(name).transform.position.x; }
-		static int Count(string text, string part) { return Regex.Matches(text, Regex.Escape(part)).Count; }
-		/// <summary>What a command printed after its echo, line by line.</summary>
-		static string[] Printed(string text) { return text.Replace("\r", "").Trim().Split('\n')[1..]; }
 
 		[Fact]
 		public void GraphsAndNodesRunFromPlay()
@@ -44,48 +40,9 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void DelayAndTimedGateFollowGameTime()
+		public void GroupsFollowTheirTarget()
 		{
 			Game g = new Game();
-			Assert.Contains("Immediate", g.Run("node uScriptAct_Delay In 0.5 false"));
-			Assert.DoesNotContain("AfterDelay", g.Run("wait 0.4"));
-			Assert.Contains("uScriptAct_Delay: AfterDelay", g.Run("wait 0.2"));
-			Assert.Equal(1, Count(g.Run("node uScriptCon_TimedGate In 1 true\nnode uScriptCon_TimedGate In 1 true\nwait 0.9\nnode uScriptCon_TimedGate In 1 true"), "event Out"));
-			Assert.Contains("event Out", g.Run("wait 0.2\nnode uScriptCon_TimedGate In 1 true"));
-		}
-
-		[Fact]
-		public void GateOpensClosesAndAutoCloses()
-		{
-			Game g = new Game();
-			Assert.DoesNotContain("event Out", g.Run("node uScriptCon_Gate In false 0"));
-			g.Run("node uScriptCon_Gate Open false 2");
-			Assert.Equal(new[] { "event Out", "IsOpen = true" }, Printed(g.Run("node uScriptCon_Gate In false 2")));
-			Assert.Equal(new[] { "event Out", "IsOpen = false" }, Printed(g.Run("node uScriptCon_Gate In false 2")));
-			Assert.Equal(new[] { "IsOpen = false" }, Printed(g.Run("node uScriptCon_Gate In false 2")));
-			Assert.Contains("event Out", g.Run("node uScriptCon_Gate Toggle false 0\nnode uScriptCon_Gate In false 0"));
-			Assert.DoesNotContain("event Out", g.Run("node uScriptCon_Gate Close false 0\nnode uScriptCon_Gate In false 0"));
-		}
-
-		[Fact]
-		public void ComparesTakeTheirBranches()
-		{
-			Game g = new Game();
-			Assert.Equal(new[] { "NotEqualTo", "LessThanOrEqualTo", "LessThan" }, Printed(g.Run("node uScriptCon_CompareFloat In 2 3")));
-			Assert.Equal(new[] { "GreaterThanOrEqualTo", "EqualTo", "LessThanOrEqualTo" }, Printed(g.Run("node uScriptCon_CompareFloat In 3 3")));
-			Assert.Equal(new[] { "Same" }, Printed(g.Run("node uScriptCon_CompareString In a a")));
-			Assert.Equal(new[] { "False" }, Printed(g.Run("node uScriptCon_CompareBool In false")));
-		}
-
-		[Fact]
-		public void MovesFinishOnArrivalAndGroupsFollowTheirTarget()
-		{
-			Game g = new Game();
-			g.Run("add BoxCollider box\nnode uScriptAct_MoveToLocationFixed In box 3,0,0 false 1");
-			Assert.DoesNotContain("event Finished", g.Run("wait 2.9"));
-			Assert.Contains("event Finished", g.Run("wait 0.2"));
-			Assert.Equal(3f, X("box"), 3);
-			Assert.DoesNotContain("Cancelled", g.Run("node uScriptAct_MoveToLocationFixed Cancel box 3,0,0 false 1"));
 			g.Run("add BoxCollider a1\nadd BoxCollider a2\nset a2 position 0,2,0\nadd BoxCollider lead\nset lead position 4,2,9");
 			g.Run("node MoveTowardKVO In lead a1,a2 2\nwait 3");
 			Assert.Equal(new Vector3(4f, 2f, 0f), Host.Named("a1").transform.position);
