@@ -153,17 +153,30 @@ namespace Game.Tests
 			g.Run(At("konvoj trigger") + "\nwait 0.1");
 			foreach (string target in new[] { "german_truck", "pruzkumnik", "artilerie" }) g.Run(At(target) + "\ntap skill1\nwait 6");
 			Assert.Equal(1, PlayerPrefs.GetInt("CapturePerLevel"));
-			g.Run("wait 20");
+			g.Run("wait 2");
+			Assert.True(Host.Named("skupina_easy0_0").activeSelf);
+			Assert.False(Host.Named("skupina_easy0_1").activeSelf);
+			g.Run("wait 18");
+			Assert.True(Host.Named("skupina_easy0_1").activeSelf);
 			g.Run(At("stihac") + "\ntap skill2\nwait 10");
 			g.Run(At("bombarder") + "\ntap skill2\nwait 1");
 			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
 			Assert.Equal(1, PlayerPrefs.GetInt("BomberPerLevel"));
 			Assert.Equal("1_CSR_1", g.Host.SceneName);
+			int money = PlayerPrefs.GetInt("money");
 			string shown = g.Run("wait 50\nshow");
 			Assert.Contains("scene: endMission", shown);
 			Assert.Contains("label uspech: úspěch mise", shown);
+			Assert.Contains("label odmena: 100", shown);
+			Assert.Contains("missionresult=1", shown);
+			Assert.Contains("ad shown: Unity Ads", shown);
 			Assert.Equal(1, PlayerPrefs.GetInt("missionresult"));
+			Assert.Equal(money + 100, PlayerPrefs.GetInt("money"));
+			Assert.Equal(0, PlayerPrefs.GetInt("cechy"));
+			Assert.Equal(3, PlayerPrefs.GetInt("madarsko"));
 			Assert.Equal(2, PlayerPrefs.GetInt("kampan_postup"));
+			Assert.Contains("scene: 1_CSR_1", g.Run("tap restart"));
+			Assert.Contains("scene: main menu", g.Run("load endMission\ntap ok"));
 		}
 
 		[Fact]

@@ -16,36 +16,11 @@ namespace Game.Tests
 			return g;
 		}
 
-		// Until enemy planes exist, "tap lessTheCountFly levelObjects" is a plane shot down, and
+		// "tap lessTheCountFly levelObjects" is a plane shot down, and
 		// "tap lessTheCount levelObjects" the enemy town captured. On easy the waves end at 90 s.
 		// Flying through the convoy trigger reports the level's event; it counts 31 s later.
 		const string Plane = "tap lessTheCountFly levelObjects", Town = "tap lessTheCount levelObjects",
 			Convoy = "set spitfire_rotace position 0,6,0";
-
-		[Fact]
-		public void AWonMissionPaysUnlocksAndShowsTheScreen()
-		{
-			Game g = Ended(0, 0);
-			PlayerPrefs.SetInt("money", 50);
-			g.Run("load 1_CSR_1\n" + Convoy + "\n" + Town + "\n" + Plane + "\nwait 20");
-			Assert.True(Host.Named("skupina_easy0_0").activeSelf);
-			Assert.False(Host.Named("skupina_easy0_1").activeSelf);
-			g.Run("wait 10");
-			Assert.True(Host.Named("skupina_easy0_1").activeSelf);
-			g.Run("wait 62");
-			Assert.Equal(0, PlayerPrefs.GetInt("missionresult"));
-			string shown = g.Run(Plane + "\nwait 3\nshow");
-			Assert.Contains("label uspech: úspěch mise", shown);
-			Assert.Contains("label odmena: 100", shown);
-			Assert.Contains("missionresult=1", shown);
-			Assert.Contains("ad shown: Unity Ads", shown);
-			Assert.Equal(150, PlayerPrefs.GetInt("money"));
-			Assert.Equal(0, PlayerPrefs.GetInt("cechy"));
-			Assert.Equal(3, PlayerPrefs.GetInt("madarsko"));
-			Assert.Equal(2, PlayerPrefs.GetInt("kampan_postup"));
-			Assert.Contains("scene: 1_CSR_1", g.Run("tap restart"));
-			Assert.Contains("scene: main menu", g.Run("load endMission\ntap ok"));
-		}
 
 		[Theory]
 		[InlineData(Town)]
