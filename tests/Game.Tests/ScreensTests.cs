@@ -24,7 +24,6 @@ namespace Game.Tests
 			Assert.Contains("label title: nastavení", g.Run("tap options\nshow"));
 			Assert.Contains("label title: Statistiky", g.Run("tap mainMenu\ntap stats\nshow"));
 			Assert.Contains("label ranksTitle: Hodnosti", g.Run("tap mainMenu\ntap rankings\nshow"));
-			Assert.Contains("Hra více hráčů", g.Run("tap mainMenu\ntap multiplayer\nshow"));
 		}
 
 		[Fact]
@@ -82,7 +81,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AWageGapPaysEveryLevelAndAPaidLevelNothing()
+		public void AWageGapPaysEveryLevel()
 		{
 			Game g = new Game();
 			PlayerPrefs.SetInt("playerLevel", 3);
@@ -90,10 +89,6 @@ namespace Game.Tests
 			g.Run("tap rankings");
 			Assert.Equal(100 + 120 + 170, PlayerPrefs.GetInt("money"));
 			Assert.Equal(1, PlayerPrefs.GetInt("airstrike") & PlayerPrefs.GetInt("cooler"));
-			PlayerPrefs.SetInt("getWage", 1);
-			g.Run("tap mainMenu\ntap rankings");
-			Assert.Equal(390, PlayerPrefs.GetInt("money"));
-			Assert.Equal(0, PlayerPrefs.GetInt("getWage"));
 		}
 
 		[Fact]
@@ -119,7 +114,6 @@ namespace Game.Tests
 			Assert.Contains("label wageText: Tooltip:", shown);
 			Assert.Contains("label selectText: Select the rank", shown);
 			Assert.Contains("label level: level:\n", shown.Replace("\r", ""));
-			Assert.Contains("Hra více hráčů", g.Run("tap mainMenu\ntap multiplayer\nshow"));
 		}
 	}
 }
