@@ -16,8 +16,8 @@ namespace Game.Tests
 			return g;
 		}
 
-		// "tap lessTheCountFly levelObjects" is a plane shot down, and
-		// "tap lessTheCount levelObjects" the enemy town captured. On easy the waves end at 90 s.
+		// "tap lessTheCountFly levelObjects" is a plane shot down, and "tap lessTheCount levelObjects"
+		// the enemy town captured. On easy the waves end at 90 s.
 		// Flying through the convoy trigger reports the level's event; it counts 31 s later.
 		const string Plane = "tap lessTheCountFly levelObjects", Town = "tap lessTheCount levelObjects",
 			Convoy = "set spitfire_rotace position 0,6,0";
