@@ -112,12 +112,13 @@ public class carEnemy : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Restores a destroyed vehicle for reuse: life is reloaded, the item drop is rearmed, and the
-	/// vehicle goes back to the start of its spline.
+	/// Restores a destroyed vehicle for reuse: life is reloaded, the item drop and the dead flag are
+	/// rearmed, and the vehicle goes back to the start of its spline.
 	/// </summary>
 	public void obnov(){
 		setLife ();
 		makeItem = true;
+		dead = false;
 		ikona.SetVisibility (true);
 		for (int i = 0; i < cely.Length; i++) {
 			if(cely[i] == null){

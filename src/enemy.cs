@@ -247,6 +247,7 @@ public class enemy : MonoBehaviour {
 				// dead.
 				Invoke ("Bum", 10.0f);
 				hitCounter = -100000000;
+				done = false;
 			}
 			
 			obj.GetComponent<BoxCollider>().enabled = false;
@@ -279,9 +280,9 @@ public class enemy : MonoBehaviour {
 			Destroy(coll.gameObject);
 			
 		}
-			// A rocket kills at once, skipping hitCounter. It does not check done, so a rocket can
-			// hit a plane that is already dying.
-			if ((coll.name==("raketa"))) {
+			// A rocket kills at once, skipping hitCounter. done keeps it from killing a plane that
+			// is already dying.
+			if ((coll.name==("raketa")) && done) {
 				coll.GetComponent<BoxCollider>().enabled = false;
 				
 				base.audio.PlayOneShot(zvuk);

@@ -29,7 +29,7 @@ private float moveSpeed = .5f;
 		// rather than moving at fixed speed.
 		transform.position = Vector3.Lerp(transform.position, goalPos, Time.deltaTime*(moveSpeed));
 		
-		var diference = followTransform.transform.localPosition - transform.position;
+		var diference = followTransform.transform.position - transform.position;
 		var rotation = Mathf.Atan2(diference.y, diference.z) * 180/(float)System.Math.PI;
         transform.rotation = Quaternion.Euler(rotation, 90.0f, 0.0f);
 

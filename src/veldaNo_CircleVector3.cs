@@ -142,13 +142,12 @@ public class veldaNo_CircleVector3 : uScriptLogic
             	{
             		bounds = new Bounds(radiusAsGO.transform.position, Vector3.zero);
             		
-            		// Children are found through their MeshFilter, and each child's renderer
-            		// bounds are merged in.
-            		Component[] allRenderers = radiusAsGO.GetComponentsInChildren<MeshFilter>();
+            		// Each child's renderer bounds, skinned ones too, are merged in.
+            		Component[] allRenderers = radiusAsGO.GetComponentsInChildren<Renderer>();
             		
-            		foreach (MeshFilter meshComp in allRenderers)
+            		foreach (Renderer rendererComp in allRenderers)
             		{
-            			bounds.Encapsulate(meshComp.renderer.bounds);
+            			bounds.Encapsulate(rendererComp.bounds);
             		}
             	}
 	        }

@@ -79,6 +79,7 @@ namespace Game.Tests
 			g.Run("load 1_CSR_1");
 			enemy e = Group(g, "skupina_easy0_0").GetComponentInChildren<enemy>();
 			for (int i = 0; i < 8; i++) Hit(g, e.gameObject, "bulletPlayer");
+			Hit(g, e.gameObject, "raketa");
 			Assert.Equal(1, PlayerPrefs.GetInt("FighterPerLevel"));
 			Assert.Equal(10, PlayerPrefs.GetInt("XPPerLevel"));
 			Transform coin = Scenes.ItemsFile.GetComponentsInChildren<item>().Select(c => c.transform).Single(c => c.FindChild("castka") != null);

@@ -65,6 +65,10 @@ namespace Game.Tests
 			Assert.Equal(2, PlayerPrefs.GetInt("CarPerLevel"));
 			g.Run("wait 25");
 			Assert.Equal("2 / 10", Text("propustnost label"));
+			// A vehicle restored for reuse can be bombed again.
+			Host.Named("truck").GetComponent<carEnemy>().obnov();
+			Bomb(g, "truck");
+			Assert.False(Host.Named("truck cely 0").GetComponent<SpriteRenderer>().enabled);
 		}
 
 		[Theory]

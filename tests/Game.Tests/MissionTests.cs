@@ -45,6 +45,9 @@ namespace Game.Tests
 			Assert.Equal(310f, Z("spitfire_rotace"), 0);
 			g.Run("hold A 2");
 			Assert.Equal(50f, Z("spitfire_rotace"), 0);
+			// The escort faces the plane's world position, also when the plane hangs under a moved parent.
+			g.Run("add BoxCollider pivot\nset pivot position 0,-10,0\nset spitfire_rotace parent pivot\nset spitfire_rotace localPosition 0,0,0\nwait 0.5");
+			Assert.Equal(270f, Host.Named("escort").transform.eulerAngles.x, 0);
 		}
 
 		[Fact]

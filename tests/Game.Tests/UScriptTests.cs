@@ -23,6 +23,9 @@ namespace Game.Tests
 			Assert.InRange(Host.Named("looker").transform.eulerAngles.y, 30f, 60f);
 			Assert.Contains("gameObjectList = [plane, target]", g.Run("node veldaNo_PhysicsOverlapSphere In 3,0,0 1.5 false 0"));
 			Assert.Contains("Error: [Draw Circle (Gizmos)] The Draw Circle (Gizmos) node can only take a GameObject or Vector3", g.Run("node veldaNo_CircleVector3 In nowhere 2 true 4 false 0 0"));
+			// A radius object without a renderer of its own: its children's renderers, also one with no MeshFilter.
+			g.Run("add BoxCollider ring\nadd MeshRenderer hull\nset hull parent ring\nset hull position 3,0,0\nadd MeshFilter part\nset part parent ring");
+			Assert.Contains("circle = [(1.75, 0, 1.75), (3.5, 0, 0)", g.Run("node veldaNo_CircleVector3 In ring ring false 4 false 0 0"));
 		}
 
 		[Fact]
